@@ -1,0 +1,1332 @@
+namespace AxFP_CLOCKLib
+{
+    
+	[System.ComponentModel.DesignTimeVisible(true)]
+	[System.Windows.Forms.AxHost.ClsidAttribute("{87733ee1-d095-442b-a200-6de90c5c8318}")]
+    public class AxFP_CLOCK : System.Windows.Forms.AxHost
+    {
+        private FP_CLOCKLib._DFP_CLOCK ocx;
+        private AxFP_CLOCKEventMulticaster eventMulticaster;
+        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+        public AxFP_CLOCK() : 
+                base("87733ee1-d095-442b-a200-6de90c5c8318")
+        {
+            this.SetAboutBoxDelegate(new System.Windows.Forms.AxHost.AboutBoxDelegate(AboutBox));
+        }
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual int CommPort
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CommPort", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.CommPort;
+            }
+            set
+            {
+                if ((this.ocx == null))
+                {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CommPort", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.CommPort = value;
+            }
+        }
+        
+		[System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        public virtual bool ReadMark
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadMark", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.ReadMark;
+            }
+            set
+            {
+                if ((this.ocx == null))
+                {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadMark", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.ReadMark = value;
+            }
+        }
+        
+		[System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        public virtual int Baudrate
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Baudrate", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.Baudrate;
+            }
+            set
+            {
+                if ((this.ocx == null))
+                {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Baudrate", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.Baudrate = value;
+            }
+        }
+        
+		[System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [System.Runtime.InteropServices.DispIdAttribute(49)]
+        public virtual bool IsUSB
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsUSB", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.IsUSB;
+            }
+            set
+            {
+                if ((this.ocx == null))
+                {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsUSB", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.IsUSB = value;
+            }
+        }
+        
+		public virtual bool SetEnrollDataWithString(int dwMachineNumber, int dwEnrollNumber, int dwEMachineNumber, int dwBackupNumber, int dwMachinePrivilege, ref string dwEnrollData, int dwPassWord)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetEnrollDataWithString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.SetEnrollDataWithString(dwMachineNumber, dwEnrollNumber, dwEMachineNumber, dwBackupNumber, dwMachinePrivilege, ref dwEnrollData, dwPassWord);
+            return returnValue;
+        }
+        
+		public virtual bool SetUsbEnrollDataWithString(int dwEnrollNumber, int dwBackupNumber, int dwMachinePrivilege, ref string dwEnrollData, int dwPassWord, ref string lpszUserName)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetUsbEnrollDataWithString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.SetUsbEnrollDataWithString(dwEnrollNumber, dwBackupNumber, dwMachinePrivilege, ref dwEnrollData, dwPassWord, ref lpszUserName);
+            return returnValue;
+        }
+        
+		public virtual bool GetUsbEnrollDataWithString(ref int dwEnrollNumber, ref int dwBackupNumber, ref int dwMachinePrivilege, ref string dwEnrollData, ref int dwPassWord, ref string lpszUserName)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetUsbEnrollDataWithString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetUsbEnrollDataWithString(ref dwEnrollNumber, ref dwBackupNumber, ref dwMachinePrivilege, ref dwEnrollData, ref dwPassWord, ref lpszUserName);
+            return returnValue;
+        }
+        
+		public virtual bool GetUserNameWithString(int deviceKind, int dwMachineNumber, int dwEnrollNumber, int dwEMachineNumber, ref string lpszUserName)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetUserNameWithString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetUserNameWithString(deviceKind, dwMachineNumber, dwEnrollNumber, dwEMachineNumber, ref lpszUserName);
+            return returnValue;
+        }
+        
+		public virtual bool SetUserNameWithString(int deviceKind, int dwMachineNumber, int dwEnrollNumber, int dwEMachineNumber, ref string lpszUserName)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetUserNameWithString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.SetUserNameWithString(deviceKind, dwMachineNumber, dwEnrollNumber, dwEMachineNumber, ref lpszUserName);
+            return returnValue;
+        }
+        
+		public virtual bool SetTCPTimeout(int dwTimeout)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetTCPTimeout", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.SetTCPTimeout(dwTimeout);
+            return returnValue;
+        }
+        
+		public virtual bool SetFlashBMP(string lPSZFileName, int index)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetFlashBMP", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.SetFlashBMP(lPSZFileName, index);
+            return returnValue;
+        }
+        
+		public virtual bool GetHoliday(int dwMachineNumber, int dwIndex, ref object dwHolidayName, ref int nSyear, ref int nSmonth, ref int nSday, ref int nEyear, ref int nEmonth, ref int nEday, ref int accessidcount, System.IntPtr dwaccessid)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetHoliday", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetHoliday(dwMachineNumber, dwIndex, ref dwHolidayName, ref nSyear, ref nSmonth, ref nSday, ref nEyear, ref nEmonth, ref nEday, ref accessidcount, dwaccessid);
+            return returnValue;
+        }
+        
+		public virtual bool SetHoliday(int dwMachineNumber, int dwIndex, ref object dwHolidayName, int nSyear, int nSmonth, int nSday, int nEyear, int nEmonth, int nEday, int accessidcount, System.IntPtr dwaccessid)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetHoliday", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.SetHoliday(dwMachineNumber, dwIndex, ref dwHolidayName, nSyear, nSmonth, nSday, nEyear, nEmonth, nEday, accessidcount, dwaccessid);
+            return returnValue;
+        }
+        
+		public virtual bool DeleteHoliday(int dwMachineNumber, int dwIndex)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DeleteHoliday", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.DeleteHoliday(dwMachineNumber, dwIndex);
+            return returnValue;
+        }
+        
+		public virtual bool CleanHoliday(int dwMachineNumber)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CleanHoliday", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.CleanHoliday(dwMachineNumber);
+            return returnValue;
+        }
+        
+		public virtual bool ReadGeneralLogDataWithTemp(int dwMachineNumber)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadGeneralLogDataWithTemp", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.ReadGeneralLogDataWithTemp(dwMachineNumber);
+            return returnValue;
+        }
+        
+		public virtual bool ReadAllGLogDataWithTemp(int dwMachineNumber)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadAllGLogDataWithTemp", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.ReadAllGLogDataWithTemp(dwMachineNumber);
+            return returnValue;
+        }
+        
+		public virtual bool GetGeneralLogDataWithTemp(int dwMachineNumber, ref int dwTMachineNumber, ref int dwEnrollNumber, ref int dwEMachineNumber, ref int dwVerifyMode, ref int dwInout, ref int dwEvent, ref int dwYear, ref int dwMonth, ref int dwDay, ref int dwHour, ref int dwMinute, ref int dwSecond, ref int dwTemp)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGeneralLogDataWithTemp", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetGeneralLogDataWithTemp(dwMachineNumber, ref dwTMachineNumber, ref dwEnrollNumber, ref dwEMachineNumber, ref dwVerifyMode, ref dwInout, ref dwEvent, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute, ref dwSecond, ref dwTemp);
+            return returnValue;
+        }
+        
+		public virtual bool GetAllGLogDataWithTemp(int dwMachineNumber, ref int dwTMachineNumber, ref int dwEnrollNumber, ref int dwEMachineNumber, ref int dwVerifyMode, ref int dwInout, ref int dwEvent, ref int dwYear, ref int dwMonth, ref int dwDay, ref int dwHour, ref int dwMinute, ref int dwSecond, ref int dwTemp)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAllGLogDataWithTemp", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetAllGLogDataWithTemp(dwMachineNumber, ref dwTMachineNumber, ref dwEnrollNumber, ref dwEMachineNumber, ref dwVerifyMode, ref dwInout, ref dwEvent, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute, ref dwSecond, ref dwTemp);
+            return returnValue;
+        }
+        
+		public virtual bool GetEnrollPhotoSize(int dwMachineNumber, int dwEnrollNumber, System.IntPtr dwPhotoSize)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEnrollPhotoSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetEnrollPhotoSize(dwMachineNumber, dwEnrollNumber, dwPhotoSize);
+            return returnValue;
+        }
+        
+		public virtual bool GetEnrollPhoto(int dwMachineNumber, int dwEnrollNumber, ref int dwPhotoSize, System.IntPtr dwEnrollPhoto)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEnrollPhoto", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetEnrollPhoto(dwMachineNumber, dwEnrollNumber, ref dwPhotoSize, dwEnrollPhoto);
+            return returnValue;
+        }
+        
+		public virtual bool SetEnrollPhoto(int dwMachineNumber, int dwEnrollNumber, int dwPhotoSize, System.IntPtr dwEnrollPhoto)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetEnrollPhoto", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.SetEnrollPhoto(dwMachineNumber, dwEnrollNumber, dwPhotoSize, dwEnrollPhoto);
+            return returnValue;
+        }
+        
+		public virtual bool GetEnrollPhotoCS(int dwMachineNumber, int dwEnrollNumber, ref int dwPhotoSize, System.IntPtr dwEnrollPhoto)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEnrollPhotoCS", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetEnrollPhotoCS(dwMachineNumber, dwEnrollNumber, ref dwPhotoSize, dwEnrollPhoto);
+            return returnValue;
+        }
+        
+		public virtual bool SetEnrollPhotoCS(int dwMachineNumber, int dwEnrollNumber, int dwPhotoSize, System.IntPtr dwEnrollPhoto)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetEnrollPhotoCS", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.SetEnrollPhotoCS(dwMachineNumber, dwEnrollNumber, dwPhotoSize, dwEnrollPhoto);
+            return returnValue;
+        }
+        
+		public virtual bool GetUserProfile(int deviceKind, int dwMachineNumber, int dwEnrollNumber, int dwEMachineNumber, ref object lpszUserProfile)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetUserProfile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetUserProfile(deviceKind, dwMachineNumber, dwEnrollNumber, dwEMachineNumber, ref lpszUserProfile);
+            return returnValue;
+        }
+        
+		public virtual bool SetUserProfile(int deviceKind, int dwMachineNumber, int dwEnrollNumber, int dwEMachineNumber, ref object lpszUserProfile)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetUserProfile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.SetUserProfile(deviceKind, dwMachineNumber, dwEnrollNumber, dwEMachineNumber, ref lpszUserProfile);
+            return returnValue;
+        }
+        
+		public virtual bool GetUserInfoLongID(int dwMachineNumber, ref object aliasid, ref object lpszUserName, ref int password, ref int card, ref int faceFlag, ref int fPFlag, ref int postID, ref int privilege, ref int enabled, ref int shiftID, ref int zoneID, ref int groupID, ref int userCtrl, ref int startTime, ref int endTime, ref int birthDay)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetUserInfoLongID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetUserInfoLongID(dwMachineNumber, ref aliasid, ref lpszUserName, ref password, ref card, ref faceFlag, ref fPFlag, ref postID, ref privilege, ref enabled, ref shiftID, ref zoneID, ref groupID, ref userCtrl, ref startTime, ref endTime, ref birthDay);
+            return returnValue;
+        }
+        
+		public virtual bool SetUserInfoLongID(int dwMachineNumber, ref object aliasid, ref object lpszUserName, int password, int card, int postID, int privilege, int enabled, int shiftID, int zoneID, int groupID, int userCtrl, int startTime, int endTime, int birthDay)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetUserInfoLongID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.SetUserInfoLongID(dwMachineNumber, ref aliasid, ref lpszUserName, password, card, postID, privilege, enabled, shiftID, zoneID, groupID, userCtrl, startTime, endTime, birthDay);
+            return returnValue;
+        }
+        
+		public virtual bool DeleteUserInfoLongID(int dwMachineNumber, ref object aliasid)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DeleteUserInfoLongID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.DeleteUserInfoLongID(dwMachineNumber, ref aliasid);
+            return returnValue;
+        }
+        
+		public virtual bool GetFPDataLongID(int dwMachineNumber, ref object aliasid, int dwBackupNumber, ref object dwEnrollData)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFPDataLongID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetFPDataLongID(dwMachineNumber, ref aliasid, dwBackupNumber, ref dwEnrollData);
+            return returnValue;
+        }
+        
+		public virtual bool SetFPDataLongID(int dwMachineNumber, ref object aliasid, int dwBackupNumber, ref object dwEnrollData)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetFPDataLongID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.SetFPDataLongID(dwMachineNumber, ref aliasid, dwBackupNumber, ref dwEnrollData);
+            return returnValue;
+        }
+        
+		public virtual bool DeleteFPDataLongID(int dwMachineNumber, ref object aliasid, int dwBackupNumber)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DeleteFPDataLongID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.DeleteFPDataLongID(dwMachineNumber, ref aliasid, dwBackupNumber);
+            return returnValue;
+        }
+        
+		public virtual bool GetEnrollPhotoLongID(int dwMachineNumber, ref object aliasid, ref int dwPhotoSize, System.IntPtr dwEnrollPhoto)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEnrollPhotoLongID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetEnrollPhotoLongID(dwMachineNumber, ref aliasid, ref dwPhotoSize, dwEnrollPhoto);
+            return returnValue;
+        }
+        
+		public virtual bool SetEnrollPhotoLongID(int dwMachineNumber, ref object aliasid, int dwPhotoSize, System.IntPtr dwEnrollPhoto)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetEnrollPhotoLongID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.SetEnrollPhotoLongID(dwMachineNumber, ref aliasid, dwPhotoSize, dwEnrollPhoto);
+            return returnValue;
+        }
+        
+		public virtual bool DeleteEnrollPhotoLongID(int dwMachineNumber, ref object aliasid)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DeleteEnrollPhotoLongID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.DeleteEnrollPhotoLongID(dwMachineNumber, ref aliasid);
+            return returnValue;
+        }
+        
+		public virtual bool GetUserProfileLongID(int dwMachineNumber, ref object aliasid, ref object lpszUserProfile)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetUserProfileLongID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetUserProfileLongID(dwMachineNumber, ref aliasid, ref lpszUserProfile);
+            return returnValue;
+        }
+        
+		public virtual bool SetUserProfileLongID(int dwMachineNumber, ref object aliasid, ref object lpszUserProfile)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetUserProfileLongID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.SetUserProfileLongID(dwMachineNumber, ref aliasid, ref lpszUserProfile);
+            return returnValue;
+        }
+        
+		public virtual bool ReadAllUserIDLongID(int dwMachineNumber)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadAllUserIDLongID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.ReadAllUserIDLongID(dwMachineNumber);
+            return returnValue;
+        }
+        
+		public virtual bool GetAllUserIDLongID(int dwMachineNumber, ref object aliasid, ref int dwBackupNumber, ref int dwMachinePrivilege, ref int dwEnable)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAllUserIDLongID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetAllUserIDLongID(dwMachineNumber, ref aliasid, ref dwBackupNumber, ref dwMachinePrivilege, ref dwEnable);
+            return returnValue;
+        }
+        
+		public virtual bool ReadGLogDataLongID(int dwMachineNumber, int isnew)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadGLogDataLongID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.ReadGLogDataLongID(dwMachineNumber, isnew);
+            return returnValue;
+        }
+        
+		public virtual bool GetGLogDataLongID(int dwMachineNumber, ref object aliasid, ref int dwVerifyMode, ref int dwInout, ref int dwEvent, ref int dwYear, ref int dwMonth, ref int dwDay, ref int dwHour, ref int dwMinute, ref int dwSecond)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGLogDataLongID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetGLogDataLongID(dwMachineNumber, ref aliasid, ref dwVerifyMode, ref dwInout, ref dwEvent, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute, ref dwSecond);
+            return returnValue;
+        }
+        
+		public virtual bool AddUser(int dwMachineNumber, ref object aliasid, int dwBackupNumber, int dwMachinePrivilege, ref object lpszUserName)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddUser", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.AddUser(dwMachineNumber, ref aliasid, dwBackupNumber, dwMachinePrivilege, ref lpszUserName);
+            return returnValue;
+        }
+        
+		public virtual bool GetEnrollPhotoCSLongID(int dwMachineNumber, ref object aliasid, ref int dwPhotoSize, System.IntPtr dwEnrollPhoto)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEnrollPhotoCSLongID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetEnrollPhotoCSLongID(dwMachineNumber, ref aliasid, ref dwPhotoSize, dwEnrollPhoto);
+            return returnValue;
+        }
+        
+		public virtual bool SetEnrollPhotoCSLongID(int dwMachineNumber, ref object aliasid, int dwPhotoSize, System.IntPtr dwEnrollPhoto)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetEnrollPhotoCSLongID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.SetEnrollPhotoCSLongID(dwMachineNumber, ref aliasid, dwPhotoSize, dwEnrollPhoto);
+            return returnValue;
+        }
+        
+		public virtual bool GetUserCtrlAI(int dwMachineNumber, int dwEnrollNumber, ref int dwWeekTimeID, ref int dwGroupID, ref int dwVerifyMode, ref int nSyear, ref int nSmonth, ref int nSday, ref int nSHour, ref int nSMinute, ref int nEyear, ref int nEmonth, ref int nEday, ref int nEHour, ref int nEMinute)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetUserCtrlAI", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetUserCtrlAI(dwMachineNumber, dwEnrollNumber, ref dwWeekTimeID, ref dwGroupID, ref dwVerifyMode, ref nSyear, ref nSmonth, ref nSday, ref nSHour, ref nSMinute, ref nEyear, ref nEmonth, ref nEday, ref nEHour, ref nEMinute);
+            return returnValue;
+        }
+        
+		public virtual bool SetUserCtrlAI(int dwMachineNumber, int dwEnrollNumber, int dwWeekTimeID, int dwGroupID, int dwVerifyMode, int nSyear, int nSmonth, int nSHour, int nSMinute, int nSday, int nEyear, int nEmonth, int nEday, int nEHour, int nEMinute)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetUserCtrlAI", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.SetUserCtrlAI(dwMachineNumber, dwEnrollNumber, dwWeekTimeID, dwGroupID, dwVerifyMode, nSyear, nSmonth, nSHour, nSMinute, nSday, nEyear, nEmonth, nEday, nEHour, nEMinute);
+            return returnValue;
+        }
+        
+		public virtual void AboutBox()
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AboutBox", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.AboutBox();
+        }
+        
+		public virtual bool GetEnrollData(int dwMachineNumber, int dwEnrollNumber, int dwEMachineNumber, int dwBackupNumber, ref int dwMachinePrivilege, ref object dwEnrollData, ref int dwPassWord)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEnrollData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetEnrollData(dwMachineNumber, dwEnrollNumber, dwEMachineNumber, dwBackupNumber, ref dwMachinePrivilege, ref dwEnrollData, ref dwPassWord);
+            return returnValue;
+        }
+        
+		public virtual bool SetEnrollData(int dwMachineNumber, int dwEnrollNumber, int dwEMachineNumber, int dwBackupNumber, int dwMachinePrivilege, ref object dwEnrollData, int dwPassWord)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetEnrollData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.SetEnrollData(dwMachineNumber, dwEnrollNumber, dwEMachineNumber, dwBackupNumber, dwMachinePrivilege, ref dwEnrollData, dwPassWord);
+            return returnValue;
+        }
+        
+		public virtual bool DeleteEnrollData(int dwMachineNumber, int dwEnrollNumber, int dwEMachineNumber, int dwBackupNumber)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DeleteEnrollData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.DeleteEnrollData(dwMachineNumber, dwEnrollNumber, dwEMachineNumber, dwBackupNumber);
+            return returnValue;
+        }
+        
+		public virtual bool ReadSuperLogData(int dwMachineNumber)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadSuperLogData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.ReadSuperLogData(dwMachineNumber);
+            return returnValue;
+        }
+        
+		public virtual bool GetSuperLogData(int dwMachineNumber, ref int dwTMachineNumber, ref int dwSEnrollNumber, ref int dwSMachineNumber, ref int dwGEnrollNumber, ref int dwGMachineNumber, ref int dwManipulation, ref int dwBackupNumber, ref int dwYear, ref int dwMonth, ref int dwDay, ref int dwHour, ref int dwMinute)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSuperLogData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetSuperLogData(dwMachineNumber, ref dwTMachineNumber, ref dwSEnrollNumber, ref dwSMachineNumber, ref dwGEnrollNumber, ref dwGMachineNumber, ref dwManipulation, ref dwBackupNumber, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute);
+            return returnValue;
+        }
+        
+		public virtual bool ReadGeneralLogData(int dwMachineNumber)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadGeneralLogData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.ReadGeneralLogData(dwMachineNumber);
+            return returnValue;
+        }
+        
+		public virtual bool GetGeneralLogData(int dwMachineNumber, ref int dwTMachineNumber, ref int dwEnrollNumber, ref int dwEMachineNumber, ref int dwVerifyMode, ref int dwYear, ref int dwMonth, ref int dwDay, ref int dwHour, ref int dwMinute)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGeneralLogData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetGeneralLogData(dwMachineNumber, ref dwTMachineNumber, ref dwEnrollNumber, ref dwEMachineNumber, ref dwVerifyMode, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute);
+            return returnValue;
+        }
+        
+		public virtual bool ReadAllSLogData(int dwMachineNumber)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadAllSLogData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.ReadAllSLogData(dwMachineNumber);
+            return returnValue;
+        }
+        
+		public virtual bool GetAllSLogData(int dwMachineNumber, ref int dwTMachineNumber, ref int dwSEnrollNumber, ref int dwSMachineNumber, ref int dwGEnrollNumber, ref int dwGMachineNumber, ref int dwManipulation, ref int dwBackupNumber, ref int dwYear, ref int dwMonth, ref int dwDay, ref int dwHour, ref int dwMinute)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAllSLogData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetAllSLogData(dwMachineNumber, ref dwTMachineNumber, ref dwSEnrollNumber, ref dwSMachineNumber, ref dwGEnrollNumber, ref dwGMachineNumber, ref dwManipulation, ref dwBackupNumber, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute);
+            return returnValue;
+        }
+        
+		public virtual bool ReadAllGLogData(int dwMachineNumber)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadAllGLogData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.ReadAllGLogData(dwMachineNumber);
+            return returnValue;
+        }
+        
+		public virtual bool GetAllGLogData(int dwMachineNumber, ref int dwTMachineNumber, ref int dwEnrollNumber, ref int dwEMachineNumber, ref int dwVerifyMode, ref int dwYear, ref int dwMonth, ref int dwDay, ref int dwHour, ref int dwMinute)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAllGLogData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetAllGLogData(dwMachineNumber, ref dwTMachineNumber, ref dwEnrollNumber, ref dwEMachineNumber, ref dwVerifyMode, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute);
+            return returnValue;
+        }
+        
+		public virtual bool GetDeviceStatus(int dwMachineNumber, int dwStatus, ref int dwValue)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDeviceStatus", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetDeviceStatus(dwMachineNumber, dwStatus, ref dwValue);
+            return returnValue;
+        }
+        
+		public virtual bool GetDeviceInfo(int dwMachineNumber, int dwInfo, ref int dwValue)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDeviceInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetDeviceInfo(dwMachineNumber, dwInfo, ref dwValue);
+            return returnValue;
+        }
+        
+		public virtual bool SetDeviceInfo(int dwMachineNumber, int dwInfo, int dwValue)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetDeviceInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.SetDeviceInfo(dwMachineNumber, dwInfo, dwValue);
+            return returnValue;
+        }
+        
+		public virtual bool EnableDevice(int dwMachineNumber, int bFlag)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnableDevice", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.EnableDevice(dwMachineNumber, bFlag);
+            return returnValue;
+        }
+        
+		public virtual bool EnableUser(int dwMachineNumber, int dwEnrollNumber, int dwEMachineNumber, int dwBackupNumber, int bFlag)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnableUser", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.EnableUser(dwMachineNumber, dwEnrollNumber, dwEMachineNumber, dwBackupNumber, bFlag);
+            return returnValue;
+        }
+        
+		public virtual bool SetDeviceTime(int dwMachineNumber)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetDeviceTime", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.SetDeviceTime(dwMachineNumber);
+            return returnValue;
+        }
+        
+		public virtual bool GetDeviceTime(int dwMachineNumber, ref int dwYear, ref int dwMonth, ref int dwDay, ref int dwHour, ref int dwMinute, ref int dwDayOfWeek)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDeviceTime", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetDeviceTime(dwMachineNumber, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute, ref dwDayOfWeek);
+            return returnValue;
+        }
+        
+		public virtual bool PowerOnAllDevice()
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PowerOnAllDevice", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.PowerOnAllDevice();
+            return returnValue;
+        }
+        
+		public virtual bool PowerOffDevice(int dwMachineNumber)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PowerOffDevice", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.PowerOffDevice(dwMachineNumber);
+            return returnValue;
+        }
+        
+		public virtual bool ModifyPrivilege(int dwMachineNumber, int dwEnrollNumber, int dwEMachineNumber, int dwBackupNumber, int dwMachinePrivilege)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ModifyPrivilege", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.ModifyPrivilege(dwMachineNumber, dwEnrollNumber, dwEMachineNumber, dwBackupNumber, dwMachinePrivilege);
+            return returnValue;
+        }
+        
+		public virtual bool ReadAllUserID(int dwMachineNumber)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadAllUserID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.ReadAllUserID(dwMachineNumber);
+            return returnValue;
+        }
+        
+		public virtual bool GetAllUserID(int dwMachineNumber, ref int dwEnrollNumber, ref int dwEMachineNumber, ref int dwBackupNumber, ref int dwMachinePrivilege, ref int dwEnable)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAllUserID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetAllUserID(dwMachineNumber, ref dwEnrollNumber, ref dwEMachineNumber, ref dwBackupNumber, ref dwMachinePrivilege, ref dwEnable);
+            return returnValue;
+        }
+        
+		public virtual bool GetSerialNumber(int dwMachineNumber, ref string lpszSerialNumber)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSerialNumber", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetSerialNumber(dwMachineNumber, ref lpszSerialNumber);
+            return returnValue;
+        }
+        
+		public virtual bool ClearKeeperData(int dwMachineNumber)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ClearKeeperData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.ClearKeeperData(dwMachineNumber);
+            return returnValue;
+        }
+        
+		public virtual bool GetLastError(ref int dwErrorCode)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLastError", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetLastError(ref dwErrorCode);
+            return returnValue;
+        }
+        
+		public virtual int GetBackupNumber(int dwMachineNumber)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBackupNumber", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int returnValue = this.ocx.GetBackupNumber(dwMachineNumber);
+            return returnValue;
+        }
+        
+		public virtual bool GetProductCode(int dwMachineNumber, ref string lpszProductCode)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetProductCode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetProductCode(dwMachineNumber, ref lpszProductCode);
+            return returnValue;
+        }
+        
+		public virtual bool EmptyEnrollData(int dwMachineNumber)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EmptyEnrollData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.EmptyEnrollData(dwMachineNumber);
+            return returnValue;
+        }
+        
+		public virtual bool EmptyGeneralLogData(int dwMachineNumber)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EmptyGeneralLogData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.EmptyGeneralLogData(dwMachineNumber);
+            return returnValue;
+        }
+        
+		public virtual bool EmptySuperLogData(int dwMachineNumber)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EmptySuperLogData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.EmptySuperLogData(dwMachineNumber);
+            return returnValue;
+        }
+        
+		public virtual bool GetUserName(int deviceKind, int dwMachineNumber, int dwEnrollNumber, int dwEMachineNumber, ref object lpszUserName)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetUserName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetUserName(deviceKind, dwMachineNumber, dwEnrollNumber, dwEMachineNumber, ref lpszUserName);
+            return returnValue;
+        }
+        
+		public virtual bool SetUserName(int deviceKind, int dwMachineNumber, int dwEnrollNumber, int dwEMachineNumber, ref object lpszUserName)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetUserName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.SetUserName(deviceKind, dwMachineNumber, dwEnrollNumber, dwEMachineNumber, ref lpszUserName);
+            return returnValue;
+        }
+        
+		public virtual bool GetCompanyName(int dwMachineNumber, ref object dwCompanyName)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCompanyName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetCompanyName(dwMachineNumber, ref dwCompanyName);
+            return returnValue;
+        }
+        
+		public virtual bool SetCompanyName(int dwMachineNumber, int vKind, ref object dwCompanyName)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCompanyName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.SetCompanyName(dwMachineNumber, vKind, ref dwCompanyName);
+            return returnValue;
+        }
+        
+		public virtual bool GetDoorStatus(int dwMachineNumber, ref int dwValue)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDoorStatus", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetDoorStatus(dwMachineNumber, ref dwValue);
+            return returnValue;
+        }
+        
+		public virtual bool SetDoorStatus(int dwMachineNumber, int dwValue)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetDoorStatus", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.SetDoorStatus(dwMachineNumber, dwValue);
+            return returnValue;
+        }
+        
+		public virtual bool GetBellTime(int dwMachineNumber, ref int dwValue, System.IntPtr dwBellInfo)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBellTime", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetBellTime(dwMachineNumber, ref dwValue, dwBellInfo);
+            return returnValue;
+        }
+        
+		public virtual bool SetBellTime(int dwMachineNumber, int dwValue, System.IntPtr dwBellInfo)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetBellTime", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.SetBellTime(dwMachineNumber, dwValue, dwBellInfo);
+            return returnValue;
+        }
+        
+		public virtual bool SetIPAddress(ref string lpszIPAddress, int dwPortNumber, int dwPassWord)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetIPAddress", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.SetIPAddress(ref lpszIPAddress, dwPortNumber, dwPassWord);
+            return returnValue;
+        }
+        
+		public virtual bool OpenCommPort(int dwMachineNumber)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenCommPort", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.OpenCommPort(dwMachineNumber);
+            return returnValue;
+        }
+        
+		public virtual void CloseCommPort()
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CloseCommPort", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.CloseCommPort();
+        }
+        
+		public virtual void ConvertPassword(int dwSrcPSW, int dwDestPSW, int dwLength)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ConvertPassword", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.ConvertPassword(dwSrcPSW, dwDestPSW, dwLength);
+        }
+        
+		public virtual bool IsAllow(int dwPrivilege, int dwWhich)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsAllow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.IsAllow(dwPrivilege, dwWhich);
+            return returnValue;
+        }
+        
+		public virtual bool GetModel(int dwMachineNumber, ref int dwdeviceKind, ref int dwDeviceVer)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetModel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetModel(dwMachineNumber, ref dwdeviceKind, ref dwDeviceVer);
+            return returnValue;
+        }
+        
+		public virtual void UsbEnrollDataStart()
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UsbEnrollDataStart", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.UsbEnrollDataStart();
+        }
+        
+		public virtual bool SetUsbEnrollData(int dwEnrollNumber, int dwBackupNumber, int dwMachinePrivilege, ref object dwEnrollData, int dwPassWord, ref object lpszUserName)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetUsbEnrollData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.SetUsbEnrollData(dwEnrollNumber, dwBackupNumber, dwMachinePrivilege, ref dwEnrollData, dwPassWord, ref lpszUserName);
+            return returnValue;
+        }
+        
+		public virtual bool GetUsbEnrollData(ref int dwEnrollNumber, ref int dwBackupNumber, ref int dwMachinePrivilege, ref object dwEnrollData, ref int dwPassWord, ref object lpszUserName)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetUsbEnrollData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetUsbEnrollData(ref dwEnrollNumber, ref dwBackupNumber, ref dwMachinePrivilege, ref dwEnrollData, ref dwPassWord, ref lpszUserName);
+            return returnValue;
+        }
+        
+		public virtual bool EnrollDataSaveTOFile(string lPSZFileName)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnrollDataSaveTOFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.EnrollDataSaveTOFile(lPSZFileName);
+            return returnValue;
+        }
+        
+		public virtual bool EnrollDataReadFromFile(string lPSZFileName)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnrollDataReadFromFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.EnrollDataReadFromFile(lPSZFileName);
+            return returnValue;
+        }
+        
+		public virtual bool BenumbAllManager(int dwMachineNumber)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("BenumbAllManager", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.BenumbAllManager(dwMachineNumber);
+            return returnValue;
+        }
+        
+		public virtual bool GetUserCtrl(int dwMachineNumber, int dwEnrollNumber, ref int dwWeekTimeID, ref int dwGroupID, ref int nSyear, ref int nSmonth, ref int nSday, ref int nEyear, ref int nEmonth, ref int nEday)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetUserCtrl", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetUserCtrl(dwMachineNumber, dwEnrollNumber, ref dwWeekTimeID, ref dwGroupID, ref nSyear, ref nSmonth, ref nSday, ref nEyear, ref nEmonth, ref nEday);
+            return returnValue;
+        }
+        
+		public virtual bool SetUserCtrl(int dwMachineNumber, int dwEnrollNumber, int dwWeekTimeID, int dwGroupID, int nSyear, int nSmonth, int nSday, int nEyear, int nEmonth, int nEday)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetUserCtrl", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.SetUserCtrl(dwMachineNumber, dwEnrollNumber, dwWeekTimeID, dwGroupID, nSyear, nSmonth, nSday, nEyear, nEmonth, nEday);
+            return returnValue;
+        }
+        
+		public virtual bool DeleteUserCtrl(int dwMachineNumber, int dwEnrollNumber)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DeleteUserCtrl", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.DeleteUserCtrl(dwMachineNumber, dwEnrollNumber);
+            return returnValue;
+        }
+        
+		public virtual bool ClearUserCtrl(int dwMachineNumber)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ClearUserCtrl", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.ClearUserCtrl(dwMachineNumber);
+            return returnValue;
+        }
+        
+		public virtual bool GetWeekPassTime(int dwMachineNumber, int dwIndex, System.IntPtr dwTimeInfo)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetWeekPassTime", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetWeekPassTime(dwMachineNumber, dwIndex, dwTimeInfo);
+            return returnValue;
+        }
+        
+		public virtual bool SetWeekPassTime(int dwMachineNumber, int dwIndex, System.IntPtr dwTimeInfo)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetWeekPassTime", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.SetWeekPassTime(dwMachineNumber, dwIndex, dwTimeInfo);
+            return returnValue;
+        }
+        
+		public virtual bool GetDayPassTime(int dwMachineNumber, int dwIndex, System.IntPtr dwTimeInfo)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDayPassTime", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetDayPassTime(dwMachineNumber, dwIndex, dwTimeInfo);
+            return returnValue;
+        }
+        
+		public virtual bool SetDayPassTime(int dwMachineNumber, int dwIndex, System.IntPtr dwTimeInfo)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetDayPassTime", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.SetDayPassTime(dwMachineNumber, dwIndex, dwTimeInfo);
+            return returnValue;
+        }
+        
+		public virtual bool GetLockGroup(int dwMachineNumber, int dwIndex, ref int dwGroup)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLockGroup", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetLockGroup(dwMachineNumber, dwIndex, ref dwGroup);
+            return returnValue;
+        }
+        
+		public virtual bool SetLockGroup(int dwMachineNumber, int dwIndex, int dwGroup)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetLockGroup", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.SetLockGroup(dwMachineNumber, dwIndex, dwGroup);
+            return returnValue;
+        }
+        
+		public virtual bool SetServerPortandtick(int dwPortNumber, int timeout)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetServerPortandtick", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.SetServerPortandtick(dwPortNumber, timeout);
+            return returnValue;
+        }
+        
+		public virtual bool USBReadGeneralLogData(string lPSZFileName)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("USBReadGeneralLogData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.USBReadGeneralLogData(lPSZFileName);
+            return returnValue;
+        }
+        
+		public virtual bool USBReadSuperLogData(string lPSZFileName)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("USBReadSuperLogData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.USBReadSuperLogData(lPSZFileName);
+            return returnValue;
+        }
+        
+		public virtual bool SetInoutchar(int dwMachineNumber, int index, ref string dwInOoutName)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetInoutchar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.SetInoutchar(dwMachineNumber, index, ref dwInOoutName);
+            return returnValue;
+        }
+        
+		public virtual bool GetInoutchar(int dwMachineNumber, int index, ref string dwInOoutName)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetInoutchar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetInoutchar(dwMachineNumber, index, ref dwInOoutName);
+            return returnValue;
+        }
+        
+		public virtual bool GetGeneralLogDataWithSecond(int dwMachineNumber, ref int dwTMachineNumber, ref int dwEnrollNumber, ref int dwEMachineNumber, ref int dwVerifyMode, ref int dwInout, ref int dwEvent, ref int dwYear, ref int dwMonth, ref int dwDay, ref int dwHour, ref int dwMinute, ref int dwSecond)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGeneralLogDataWithSecond", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetGeneralLogDataWithSecond(dwMachineNumber, ref dwTMachineNumber, ref dwEnrollNumber, ref dwEMachineNumber, ref dwVerifyMode, ref dwInout, ref dwEvent, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute, ref dwSecond);
+            return returnValue;
+        }
+        
+		public virtual bool GetAllGLogDataWithSecond(int dwMachineNumber, ref int dwTMachineNumber, ref int dwEnrollNumber, ref int dwEMachineNumber, ref int dwVerifyMode, ref int dwInout, ref int dwEvent, ref int dwYear, ref int dwMonth, ref int dwDay, ref int dwHour, ref int dwMinute, ref int dwSecond)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAllGLogDataWithSecond", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetAllGLogDataWithSecond(dwMachineNumber, ref dwTMachineNumber, ref dwEnrollNumber, ref dwEMachineNumber, ref dwVerifyMode, ref dwInout, ref dwEvent, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute, ref dwSecond);
+            return returnValue;
+        }
+        
+		public virtual bool OpendoorEx(int dwMachineNumber, int door)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpendoorEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.OpendoorEx(dwMachineNumber, door);
+            return returnValue;
+        }
+        
+		public virtual bool GetUserCtrlEx(int dwMachineNumber, int dwEnrollNumber, ref int dwWeekTimeID, ref int dwWeekTimeID2, ref int dwWeekTimeID3, ref int dwWeekTimeID4, ref int dwGroupID, ref int nSyear, ref int nSmonth, ref int nSday, ref int nEyear, ref int nEmonth, ref int nEday)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetUserCtrlEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetUserCtrlEx(dwMachineNumber, dwEnrollNumber, ref dwWeekTimeID, ref dwWeekTimeID2, ref dwWeekTimeID3, ref dwWeekTimeID4, ref dwGroupID, ref nSyear, ref nSmonth, ref nSday, ref nEyear, ref nEmonth, ref nEday);
+            return returnValue;
+        }
+        
+		public virtual bool SetUserCtrlEx(int dwMachineNumber, int dwEnrollNumber, int dwWeekTimeID, int dwWeekTimeID2, int dwWeekTimeID3, int dwWeekTimeID4, int dwGroupID, int nSyear, int nSmonth, int nSday, int nEyear, int nEmonth, int nEday)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetUserCtrlEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.SetUserCtrlEx(dwMachineNumber, dwEnrollNumber, dwWeekTimeID, dwWeekTimeID2, dwWeekTimeID3, dwWeekTimeID4, dwGroupID, nSyear, nSmonth, nSday, nEyear, nEmonth, nEday);
+            return returnValue;
+        }
+        
+		public virtual bool GetMacCode(int dwMachineNumber, ref string lpszMacCode)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMacCode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetMacCode(dwMachineNumber, ref lpszMacCode);
+            return returnValue;
+        }
+        
+		public virtual bool GetUserNameUTF8(int deviceKind, int dwMachineNumber, int dwEnrollNumber, int dwEMachineNumber, ref object lpszUserName)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetUserNameUTF8", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetUserNameUTF8(deviceKind, dwMachineNumber, dwEnrollNumber, dwEMachineNumber, ref lpszUserName);
+            return returnValue;
+        }
+        
+		public virtual bool SetUserNameUTF8(int deviceKind, int dwMachineNumber, int dwEnrollNumber, int dwEMachineNumber, ref object lpszUserName)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetUserNameUTF8", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.SetUserNameUTF8(deviceKind, dwMachineNumber, dwEnrollNumber, dwEMachineNumber, ref lpszUserName);
+            return returnValue;
+        }
+        
+		public virtual bool GetBellTimeTurkey(int dwMachineNumber, ref int dwValue, System.IntPtr dwBellInfo)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBellTimeTurkey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetBellTimeTurkey(dwMachineNumber, ref dwValue, dwBellInfo);
+            return returnValue;
+        }
+        
+		public virtual bool SetBellTimeTurkey(int dwMachineNumber, int dwValue, System.IntPtr dwBellInfo)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetBellTimeTurkey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.SetBellTimeTurkey(dwMachineNumber, dwValue, dwBellInfo);
+            return returnValue;
+        }
+        
+		public virtual bool GetEnrollDataWithString(int dwMachineNumber, int dwEnrollNumber, int dwEMachineNumber, int dwBackupNumber, ref int dwMachinePrivilege, ref string dwEnrollData, ref int dwPassWord)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEnrollDataWithString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = this.ocx.GetEnrollDataWithString(dwMachineNumber, dwEnrollNumber, dwEMachineNumber, dwBackupNumber, ref dwMachinePrivilege, ref dwEnrollData, ref dwPassWord);
+            return returnValue;
+        }
+
+        protected override void CreateSink()
+        {
+            try
+            {
+                this.eventMulticaster = new AxFP_CLOCKEventMulticaster(this);
+                this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(FP_CLOCKLib._DFP_CLOCKEvents));
+            }
+            catch (System.Exception)
+            {
+            }
+        }
+        protected override void DetachSink()
+        {
+            try
+            {
+                this.cookie.Disconnect();
+            }
+            catch (System.Exception)
+            {
+            }
+        }
+        protected override void AttachInterfaces()
+        {
+            try
+            {
+                this.ocx = ((FP_CLOCKLib._DFP_CLOCK)(this.GetOcx()));
+            }
+            catch (System.Exception)
+            {
+            }
+        }
+    }
+}

@@ -1,0 +1,16 @@
+namespace sdk.cs.netmanager
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// 删除自动巡航轨迹输入参数
+    /// </summary>
+    public struct STU_PTZ_CFG_AUTO_PATTERN_REMOVE_IN_PARAM
+    {
+        public int nChannel;
+        public int nIndex; // 从 0 开始，0～31
+
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 32)]
+        public byte[] reserved;
+    }
+}

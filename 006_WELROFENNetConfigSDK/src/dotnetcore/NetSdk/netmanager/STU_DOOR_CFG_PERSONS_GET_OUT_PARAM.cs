@@ -1,0 +1,28 @@
+using System.Runtime.InteropServices;
+
+
+namespace sdk.cs.netmanager
+{
+    /// <summary>
+    /// 获取员工信息出参
+    /// </summary>
+    public struct STU_DOOR_CFG_PERSONS_GET_OUT_PARAM 
+    {
+        /// <summary>
+        /// 记录数
+        /// </summary>
+        public int		nPersonCount;       
+
+        /// <summary>
+        /// 记录数组
+        /// </summary>
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst= 128)]
+        public STU_DOOR_PERSON_INFO[] stuPersonArr; 
+
+        /// <summary>
+        /// 保留字段
+        /// </summary>
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 64)]
+        public byte[] reserved;
+    }
+}

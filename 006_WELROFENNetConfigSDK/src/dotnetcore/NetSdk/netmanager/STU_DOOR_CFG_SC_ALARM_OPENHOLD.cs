@@ -1,0 +1,36 @@
+using System.Runtime.InteropServices;
+
+
+namespace sdk.cs.netmanager
+{
+    /// <summary>
+    /// 开门超时报警事件处理
+    /// 相对应CFG_CMD_SC_ALARM_OPENHOLD命令    
+    ///   
+    /// </summary>
+    public struct STU_DOOR_CFG_SC_ALARM_OPENHOLD
+    {
+        /// <summary>
+        /// 使能开关
+        /// </summary>
+        public bool	    bEnable;
+
+        /// <summary>
+        /// 超时开门时间
+        /// </summary>
+        public int    nHoldSecond;
+
+        /// <summary>
+        /// 事件处理信息
+        /// </summary>
+        public STU_EVENT_HANDLER    stuEventHandler;
+
+        /// <summary>
+        /// 保留字节
+        /// </summary>
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 64)]
+        public byte[] reserved;
+    }
+
+
+}

@@ -1,0 +1,3 @@
+namespace sdk.cs.netmanager
+{
+}

@@ -1,0 +1,411 @@
+namespace valneRen
+{
+    using sdk.cs.netmanager;
+    using System;
+    using System.Collections.Generic;
+    using System.IO;
+    using System.Runtime.InteropServices;
+
+    using Newtonsoft.Json;
+
+    internal class Users
+    {
+        public static string telrilorPath = AppDomain.CurrentDomain.BaseDirectory;
+
+        public static bool GetDoorPersons(int channel, EM_DOOR_PERSON_TYPE personType, int offset, uint count, bool condition, string groupName, string codeLike, string nameLike, ref int curPagePersonCount, ref STU_DOOR_PERSON_INFO[] curPagePersonArr, uint loginID)
+        {
+            STU_DOOR_CFG_PERSONS_GET_IN_PARAM stuInparam = new STU_DOOR_CFG_PERSONS_GET_IN_PARAM();
+            stuInparam.emPersonType = personType;
+            stuInparam.nOffset = offset;
+            stuInparam.nCount = count;
+            stuInparam.bCondition = condition;
+            stuInparam.szGroupName = groupName;
+            stuInparam.szCodeLike = codeLike;
+            stuInparam.szNameLike = nameLike;
+            IntPtr pInBuf = IntPtr.Zero;
+            int nInBufLen = Marshal.SizeOf(typeof(STU_DOOR_CFG_PERSONS_GET_IN_PARAM));
+            pInBuf = Marshal.AllocHGlobal(nInBufLen);
+            Marshal.StructureToPtr(stuInparam, pInBuf, true);
+
+            STU_DOOR_CFG_PERSONS_GET_OUT_PARAM stuOutparam = new STU_DOOR_CFG_PERSONS_GET_OUT_PARAM();
+            if (personType == EM_DOOR_PERSON_TYPE.GUEST_INFO)
+            {
+                int i = -1;
+                stuOutparam.stuPersonArr = new STU_DOOR_PERSON_INFO[128];
+                while(++i < 128)
+                {
+                    stuOutparam.stuPersonArr[i].stuGuestInfo = new STU_DOOR_CFG_GUEST_INFO();
+                    stuOutparam.stuPersonArr[i].stuGuestInfo.bValid = true;
+                }
+            }
+
+            IntPtr pOutBuf = IntPtr.Zero;
+            int nOutBufLen = Marshal.SizeOf(typeof(STU_DOOR_CFG_PERSONS_GET_OUT_PARAM));
+            pOutBuf = Marshal.AllocHGlobal(nOutBufLen);
+            Marshal.StructureToPtr(stuOutparam, pOutBuf, true);
+
+            IntPtr pCallBack = new IntPtr();
+
+            bool ret = NetClient.Net_DoorOperate(loginID,
+                                                       channel,
+                                                       EM_DOOR_CFG_OPT_TYPE.GET_PERSON,
+                                                       pInBuf,
+                                                       nInBufLen,
+                                                       pOutBuf,
+                                                       nOutBufLen,
+                                                       pCallBack);
+
+            if (ret == true)
+            {
+                stuOutparam = (STU_DOOR_CFG_PERSONS_GET_OUT_PARAM)Marshal.PtrToStructure(pOutBuf, typeof(STU_DOOR_CFG_PERSONS_GET_OUT_PARAM));
+                curPagePersonCount = stuOutparam.nPersonCount;
+                curPagePersonArr = stuOutparam.stuPersonArr;
+
+            }
+            Marshal.FreeHGlobal(pInBuf);
+            Marshal.FreeHGlobal(pOutBuf);
+
+            return ret;
+        }
+        public string Show(uint loginID)
+        {
+            EM_DOOR_PERSON_TYPE enPersonType = EM_DOOR_PERSON_TYPE.PERSON_INFO;
+            List<Person> personList = new List<Person>();
+
+            int curPersonCount = 0;
+            STU_DOOR_PERSON_INFO[] curPersonArr = null;
+            int st = 0;
+            do
+            {
+                GetDoorPersons(-1, enPersonType, st, 100, false, "", "", "", ref curPersonCount, ref curPersonArr, loginID);
+                st += curPersonCount;
+                for (int j = 0; j < curPersonCount; j++)
+                {
+                    var PersonID = curPersonArr[j].szCode;
+                    var Name = curPersonArr[j].szName;
+                    personList.Add(new Person { PersonID = PersonID, Name = Name });
+                }
+            }
+            while (curPersonCount == 100);
+
+            return JsonConvert.SerializeObject(personList);
+        }
+
+        public static bool AddDoorPerson(int channel, STU_DOOR_PERSON_INFO personInfo, STU_FACE_IMAGE face, uint loginID)
+        {
+            STU_DOOR_CFG_PERSON_ADD_IN_PARAM stuInparam = new STU_DOOR_CFG_PERSON_ADD_IN_PARAM();
+            stuInparam.stuPerson = personInfo;
+            stuInparam.stuFace = face;
+
+            IntPtr pInBuf = IntPtr.Zero;
+            int nInBufLen = Marshal.SizeOf(typeof(STU_DOOR_CFG_PERSON_ADD_IN_PARAM));
+            pInBuf = Marshal.AllocHGlobal(nInBufLen);
+            Marshal.StructureToPtr(stuInparam, pInBuf, true);
+
+            STU_DOOR_CFG_PERSON_ADD_OUT_PARAM stuOutparam = new STU_DOOR_CFG_PERSON_ADD_OUT_PARAM();
+
+            IntPtr pOutBuf = IntPtr.Zero;
+            int nOutBufLen = Marshal.SizeOf(typeof(STU_DOOR_CFG_PERSON_ADD_OUT_PARAM));
+            pOutBuf = Marshal.AllocHGlobal(nOutBufLen);
+            Marshal.StructureToPtr(stuOutparam, pOutBuf, true);
+
+            IntPtr pCallBack = new IntPtr();
+
+            bool ret = NetClient.Net_DoorOperate(loginID,
+                                                       channel,
+                                                       EM_DOOR_CFG_OPT_TYPE.ADD_PERSON,
+                                                       pInBuf,
+                                                       nInBufLen,
+                                                       pOutBuf,
+                                                       nOutBufLen,
+                                                       pCallBack);
+
+            Marshal.FreeHGlobal(pInBuf);
+            Marshal.FreeHGlobal(pOutBuf);
+
+            return ret;
+        }
+
+        /*******************************************************
+         * 注册
+         * ****************************************************/
+        public bool Register(uint loginID, string ip, uint personCount = 0)
+        {
+            string title_path = telrilorPath + "\\telrilor_newUser_" + ip + ".txt";
+            if (!File.Exists(title_path))
+            {
+                title_path = telrilorPath + "\\telrilor_newUser.txt";
+            }
+
+            var personList = JsonConvert.DeserializeObject<List<Person>>(File.ReadAllText(title_path));
+            bool ret = false;
+
+            EM_DOOR_PERSON_TYPE enPersonType = EM_DOOR_PERSON_TYPE.PERSON_INFO;
+            STU_DOOR_PERSON_INFO personInfo = new STU_DOOR_PERSON_INFO();
+            string personCount_file = telrilorPath + "\\personCount_" + ip + ".txt";
+            personList.ForEach((person) =>
+            {
+                /*用户信息*/
+                personInfo.szName = person.Name;
+                personInfo.szCode = person.PersonID;
+                personInfo.szGroupName = "1";
+                personInfo.emType = enPersonType;
+                personInfo.emSex = EM_SEX_TYPE.EM_SEX_TYPE_UNKNOWN;
+                personInfo.birthday.year = 2020;
+                personInfo.birthday.month = 10;
+                personInfo.birthday.day = 10;
+
+                String recordFaceImage = telrilorPath + "\\newPerson_" + person.PersonID + ".jpg";
+                STU_FACE_IMAGE faceImage = new STU_FACE_IMAGE();
+                try
+                {
+                    FileInfo fi = new FileInfo(recordFaceImage);
+                    FileStream fs = fi.OpenRead();
+                    byte[] data = new byte[fs.Length];
+                    fs.Read(data, 0, (int)fs.Length);
+                    faceImage.nBufSize = (uint)fs.Length;
+                    faceImage.pBuffer = Marshal.AllocHGlobal((int)fs.Length);
+                    Marshal.Copy(data, 0, faceImage.pBuffer, (int)faceImage.nBufSize);
+                }
+                catch
+                {
+                }
+
+                ret = AddDoorPerson(0, personInfo, faceImage, loginID);
+                if (!ret)
+                {
+                    ret = UpdateDoorPerson(0, personInfo, faceImage, loginID);
+                }
+                if (++personCount % 10 == 0)
+                {
+                    File.WriteAllText(personCount_file, personCount.ToString());
+                }
+            });
+
+            return ret;
+        }
+
+        public static bool RemoveDoorPerson(int channel, String code, uint loginID)
+        {
+            STU_DOOR_CFG_PERSON_REMOVE_IN_PARAM stuInparam = new STU_DOOR_CFG_PERSON_REMOVE_IN_PARAM();
+            stuInparam.szCode = code;
+
+            IntPtr pInBuf = IntPtr.Zero;
+            int nInBufLen = Marshal.SizeOf(typeof(STU_DOOR_CFG_PERSON_REMOVE_IN_PARAM));
+            pInBuf = Marshal.AllocHGlobal(nInBufLen);
+            Marshal.StructureToPtr(stuInparam, pInBuf, true);
+
+            STU_DOOR_CFG_PERSON_REMOVE_OUT_PARAM stuOutparam = new STU_DOOR_CFG_PERSON_REMOVE_OUT_PARAM();
+
+            IntPtr pOutBuf = IntPtr.Zero;
+            int nOutBufLen = Marshal.SizeOf(typeof(STU_DOOR_CFG_PERSON_REMOVE_OUT_PARAM));
+            pOutBuf = Marshal.AllocHGlobal(nOutBufLen);
+            Marshal.StructureToPtr(stuOutparam, pOutBuf, true);
+
+            IntPtr pCallBack = new IntPtr();
+
+            bool ret = NetClient.Net_DoorOperate(loginID,
+                                                       channel,
+                                                       EM_DOOR_CFG_OPT_TYPE.REMOVE_PERSON,
+                                                       pInBuf,
+                                                       nInBufLen,
+                                                       pOutBuf,
+                                                       nOutBufLen,
+                                                       pCallBack);
+
+            Marshal.FreeHGlobal(pInBuf);
+            Marshal.FreeHGlobal(pOutBuf);
+
+            return ret;
+        }
+
+        /*******************************************************
+         * 删除
+         * ****************************************************/
+        public bool Remove(uint loginID, string ip)
+        {
+            string[] code = File.ReadAllLines(telrilorPath + "\\telrilor_selectedUser.txt"); //삭제요청자료
+            bool ret = false;
+            foreach (var person_id in code)
+            {
+                ret = RemoveDoorPerson(-1, person_id.Trim(), loginID);
+            }
+
+            return ret;
+        }
+
+        public bool GetDoorPersonImage(int channel, String code, String imagePath, uint loginID)
+        {
+            STU_DOOR_CFG_PERSON_IMAGE_GET_IN_PARAM stuInparam = new STU_DOOR_CFG_PERSON_IMAGE_GET_IN_PARAM();
+            stuInparam.szCode = code;
+            stuInparam.szImagePath = imagePath;
+
+            IntPtr pInBuf = IntPtr.Zero;
+            int nInBufLen = Marshal.SizeOf(typeof(STU_DOOR_CFG_PERSON_IMAGE_GET_IN_PARAM));
+            pInBuf = Marshal.AllocHGlobal(nInBufLen);
+            Marshal.StructureToPtr(stuInparam, pInBuf, true);
+
+            STU_DOOR_CFG_PERSON_IMAGE_GET_OUT_PARAM stuOutparam = new STU_DOOR_CFG_PERSON_IMAGE_GET_OUT_PARAM();
+
+            IntPtr pOutBuf = IntPtr.Zero;
+            int nOutBufLen = Marshal.SizeOf(typeof(STU_DOOR_CFG_PERSON_IMAGE_GET_OUT_PARAM));
+            pOutBuf = Marshal.AllocHGlobal(nOutBufLen);
+            Marshal.StructureToPtr(stuOutparam, pOutBuf, true);
+
+            IntPtr pCallBack = new IntPtr();
+
+            bool ret = NetClient.Net_DoorOperate(loginID,
+                                                       channel,
+                                                       EM_DOOR_CFG_OPT_TYPE.GET_PERSON_IMAGE,
+                                                       pInBuf,
+                                                       nInBufLen,
+                                                       pOutBuf,
+                                                       nOutBufLen,
+                                                       pCallBack);
+
+            Marshal.FreeHGlobal(pInBuf);
+            Marshal.FreeHGlobal(pOutBuf);
+
+            return ret;
+        }
+
+        public string GetImage(uint loginID)
+        {
+            String[] code = File.ReadAllLines(telrilorPath + "\\telrilor_selectedUser.txt");
+            String path = "";
+            foreach (var person_id in code)
+            {
+                path = telrilorPath + "\\" + person_id + "_face1.jpg";
+                GetDoorPersonImage(-1, person_id.Trim(), path, loginID);
+            }
+
+            return "success";
+        }
+
+        public bool UpdateDoorPerson(int channel, STU_DOOR_PERSON_INFO personInfo, STU_FACE_IMAGE face, uint loginID)
+        {
+            STU_DOOR_CFG_PERSON_UPDATE_IN_PARAM stuInparam = new STU_DOOR_CFG_PERSON_UPDATE_IN_PARAM();
+            stuInparam.stuPerson = personInfo;
+            stuInparam.stuFace = face;
+
+            IntPtr pInBuf = IntPtr.Zero;
+            int nInBufLen = Marshal.SizeOf(typeof(STU_DOOR_CFG_PERSON_UPDATE_IN_PARAM));
+            pInBuf = Marshal.AllocHGlobal(nInBufLen);
+            Marshal.StructureToPtr(stuInparam, pInBuf, true);
+
+            STU_DOOR_CFG_PERSON_UPDATE_OUT_PARAM stuOutparam = new STU_DOOR_CFG_PERSON_UPDATE_OUT_PARAM();
+
+            IntPtr pOutBuf = IntPtr.Zero;
+            int nOutBufLen = Marshal.SizeOf(typeof(STU_DOOR_CFG_PERSON_UPDATE_OUT_PARAM));
+            pOutBuf = Marshal.AllocHGlobal(nOutBufLen);
+            Marshal.StructureToPtr(stuOutparam, pOutBuf, true);
+
+            IntPtr pCallBack = new IntPtr();
+
+            bool ret = NetClient.Net_DoorOperate(loginID,
+                                                       channel,
+                                                       EM_DOOR_CFG_OPT_TYPE.UPDATE_PERSON,
+                                                       pInBuf,
+                                                       nInBufLen,
+                                                       pOutBuf,
+                                                       nOutBufLen,
+                                                       pCallBack);
+
+            Marshal.FreeHGlobal(pInBuf);
+            Marshal.FreeHGlobal(pOutBuf);
+
+            return ret;
+
+        }
+        /********************************************
+            *  修改用户
+            * *****************************************/
+        public bool Update(uint loginID, string ip)
+        {
+            STU_DOOR_PERSON_INFO[] curPersonArr = new STU_DOOR_PERSON_INFO[128];
+            STU_DOOR_PERSON_INFO personInfo = new STU_DOOR_PERSON_INFO();
+            STU_FACE_IMAGE faceImage = new STU_FACE_IMAGE();
+            faceImage.pBuffer = IntPtr.Zero;
+            faceImage.nBufSize = 0;
+
+            EM_DOOR_PERSON_TYPE enPersonType = EM_DOOR_PERSON_TYPE.PERSON_INFO;
+
+            int curPersonCount = 0;
+            int offset = 0;
+            String code = File.ReadAllText(telrilorPath + "\\telrilor_selectedUser.txt");
+            String path = File.ReadAllText(telrilorPath + "\\telrilor_ImgPath.txt");
+            bool isTrue = false;
+            do
+            {
+                GetDoorPersons(-1, enPersonType, offset, 100, false, "", "", "", ref curPersonCount, ref curPersonArr, loginID);
+                offset += curPersonCount;
+                for (int i = 0; i < curPersonArr.Length; i++)
+                {
+                    if (curPersonArr[i].szCode == code.Trim())
+                    {
+                        isTrue = true;
+                        personInfo = curPersonArr[i];
+                        break;
+                    }
+                }
+            }
+            while (curPersonCount >= 100 && !isTrue);
+
+            try
+            {
+                FileInfo fi = new FileInfo(path.Trim());
+                FileStream fs = fi.OpenRead();
+                byte[] data = new byte[fs.Length];
+                fs.Read(data, 0, (int)fs.Length);
+                faceImage.nBufSize = (uint)fs.Length;
+                faceImage.pBuffer = Marshal.AllocHGlobal((int)fs.Length);
+                Marshal.Copy(data, 0, faceImage.pBuffer, (int)faceImage.nBufSize);
+            }
+            catch
+            {
+            }
+
+            bool ret = UpdateDoorPerson(0, personInfo, faceImage, loginID);
+
+
+            return ret;
+        }
+
+        /*************************************************************
+         * 덮어쓰기등록
+         * ***********************************************************/
+        public bool Overwrite(uint loginID, string ip)
+        {
+            STU_DOOR_PERSON_INFO[] curPersonArr = new STU_DOOR_PERSON_INFO[128];
+            EM_DOOR_PERSON_TYPE enPersonType = EM_DOOR_PERSON_TYPE.PERSON_INFO;
+
+            int curPersonCount = 0;
+            uint m = 0;
+            var personCount_file = telrilorPath + "\\personCount_" + ip + ".txt";
+            do
+            {
+                GetDoorPersons(-1, enPersonType, 0, 100, false, "", "", "", ref curPersonCount, ref curPersonArr, loginID);
+                if (curPersonCount > 0)
+                {
+                    foreach (var person in curPersonArr)
+                    {
+                        if (person.szCode != "")
+                        {
+                            RemoveDoorPerson(-1, person.szCode, loginID);
+                            if (++m % 10 == 0)
+                            {
+                                File.WriteAllText(personCount_file, m.ToString());
+                            }
+                        }
+                    }
+                }
+            }
+            while (curPersonCount >= 100);
+
+            bool ret = Register(loginID, ip, m);
+
+            return ret;
+        }
+
+    }
+}
