@@ -568,4 +568,19 @@ namespace sdk.cs.netmanager
         EM_XMPPP_KEEP_ALIVE_INTERVAL_15 = 15,
         EM_XMPPP_KEEP_ALIVE_INTERVAL_30 = 30,
     }
+
+    public enum CFG_COMMON : int
+    {
+        DH_COMMON_STRING_32 = 32,
+        DH_COMMON_STRING_64 = 64,
+        DH_COMMON_STRING_128 = 128,
+    }
+
+    public enum EM_CFG_NET_DEVICE_TYPE : int
+    {
+    }
+
+    public enum EM_DNS_TYPE_CFG : int
+    {
+    }
 }

@@ -102,7 +102,7 @@ namespace sdk.cs.netmanager
         public Byte[] reserved;
     }
 
-    public struct STU_CFG_ONE_NETCARD
+    public partial struct STU_CFG_ONE_NETCARD
     {
         ///<summary>valid</summary>
         public bool bValid;
@@ -123,10 +123,6 @@ namespace sdk.cs.netmanager
 
         ///<summary>Support specific information of network card about IPv6</summary>
         public STU_CFG_IPV6_INFO stuCfgIpv6;
-
-        /// <summary> Reserved Byte </summary>
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 64)]
-        public byte[] reserved;
     }
 
     public struct STU_CFG_ONVIF

@@ -2,7 +2,7 @@ using System.Runtime.InteropServices;
 
 namespace sdk.cs.netmanager
 {
-    public struct STU_CFG_ONE_NETCARD
+    public partial struct STU_CFG_ONE_NETCARD
     {
         /// <summary>
         /// 网卡名
