@@ -28,7 +28,7 @@ namespace valneRen
             Marshal.StructureToPtr(stuInparam, pInBuf, true);
 
             STU_DOOR_CFG_PERSONS_GET_OUT_PARAM stuOutparam = new STU_DOOR_CFG_PERSONS_GET_OUT_PARAM();
-            if (personType == EM_DOOR_PERSON_TYPE.GUEST_INFO)
+            if (personType == EM_DOOR_PERSON_TYPE.DOOR_PERSON_TYPE_GUEST)
             {
                 int i = -1;
                 stuOutparam.stuPersonArr = new STU_DOOR_PERSON_INFO[128];
@@ -48,7 +48,7 @@ namespace valneRen
 
             bool ret = NetClient.Net_DoorOperate(loginID,
                                                        channel,
-                                                       EM_DOOR_CFG_OPT_TYPE.GET_PERSON,
+                                                       EM_DOOR_CFG_OPT_TYPE.DOOR_CFG_OPT_PERSONS_GET,
                                                        pInBuf,
                                                        nInBufLen,
                                                        pOutBuf,
@@ -69,7 +69,7 @@ namespace valneRen
         }
         public string Show(uint loginID)
         {
-            EM_DOOR_PERSON_TYPE enPersonType = EM_DOOR_PERSON_TYPE.PERSON_INFO;
+            EM_DOOR_PERSON_TYPE enPersonType = EM_DOOR_PERSON_TYPE.DOOR_PERSON_TYPE_DEFAULT;
             List<Person> personList = new List<Person>();
 
             int curPersonCount = 0;
@@ -113,7 +113,7 @@ namespace valneRen
 
             bool ret = NetClient.Net_DoorOperate(loginID,
                                                        channel,
-                                                       EM_DOOR_CFG_OPT_TYPE.ADD_PERSON,
+                                                       EM_DOOR_CFG_OPT_TYPE.DOOR_CFG_OPT_PERSON_ADD,
                                                        pInBuf,
                                                        nInBufLen,
                                                        pOutBuf,
@@ -140,7 +140,7 @@ namespace valneRen
             var personList = JsonConvert.DeserializeObject<List<Person>>(File.ReadAllText(title_path));
             bool ret = false;
 
-            EM_DOOR_PERSON_TYPE enPersonType = EM_DOOR_PERSON_TYPE.PERSON_INFO;
+            EM_DOOR_PERSON_TYPE enPersonType = EM_DOOR_PERSON_TYPE.DOOR_PERSON_TYPE_DEFAULT;
             STU_DOOR_PERSON_INFO personInfo = new STU_DOOR_PERSON_INFO();
             string personCount_file = telrilorPath + "\\personCount_" + ip + ".txt";
             personList.ForEach((person) =>
@@ -150,7 +150,7 @@ namespace valneRen
                 personInfo.szCode = person.PersonID;
                 personInfo.szGroupName = "1";
                 personInfo.emType = enPersonType;
-                personInfo.emSex = EM_SEX_TYPE.EM_SEX_TYPE_UNKNOWN;
+                personInfo.emSex = EM_SEX_TYPE.SEX_TYPE_UNKNOWN;
                 personInfo.birthday.year = 2020;
                 personInfo.birthday.month = 10;
                 personInfo.birthday.day = 10;
@@ -206,7 +206,7 @@ namespace valneRen
 
             bool ret = NetClient.Net_DoorOperate(loginID,
                                                        channel,
-                                                       EM_DOOR_CFG_OPT_TYPE.REMOVE_PERSON,
+                                                       EM_DOOR_CFG_OPT_TYPE.DOOR_CFG_OPT_PERSON_REMOVE,
                                                        pInBuf,
                                                        nInBufLen,
                                                        pOutBuf,
@@ -256,7 +256,7 @@ namespace valneRen
 
             bool ret = NetClient.Net_DoorOperate(loginID,
                                                        channel,
-                                                       EM_DOOR_CFG_OPT_TYPE.GET_PERSON_IMAGE,
+                                                       EM_DOOR_CFG_OPT_TYPE.DOOR_CFG_OPT_PERSON_IMAGE_GET,
                                                        pInBuf,
                                                        nInBufLen,
                                                        pOutBuf,
@@ -304,7 +304,7 @@ namespace valneRen
 
             bool ret = NetClient.Net_DoorOperate(loginID,
                                                        channel,
-                                                       EM_DOOR_CFG_OPT_TYPE.UPDATE_PERSON,
+                                                       EM_DOOR_CFG_OPT_TYPE.DOOR_CFG_OPT_PERSON_UPDATE,
                                                        pInBuf,
                                                        nInBufLen,
                                                        pOutBuf,
@@ -328,7 +328,7 @@ namespace valneRen
             faceImage.pBuffer = IntPtr.Zero;
             faceImage.nBufSize = 0;
 
-            EM_DOOR_PERSON_TYPE enPersonType = EM_DOOR_PERSON_TYPE.PERSON_INFO;
+            EM_DOOR_PERSON_TYPE enPersonType = EM_DOOR_PERSON_TYPE.DOOR_PERSON_TYPE_DEFAULT;
 
             int curPersonCount = 0;
             int offset = 0;
@@ -377,7 +377,7 @@ namespace valneRen
         public bool Overwrite(uint loginID, string ip)
         {
             STU_DOOR_PERSON_INFO[] curPersonArr = new STU_DOOR_PERSON_INFO[128];
-            EM_DOOR_PERSON_TYPE enPersonType = EM_DOOR_PERSON_TYPE.PERSON_INFO;
+            EM_DOOR_PERSON_TYPE enPersonType = EM_DOOR_PERSON_TYPE.DOOR_PERSON_TYPE_DEFAULT;
 
             int curPersonCount = 0;
             uint m = 0;
