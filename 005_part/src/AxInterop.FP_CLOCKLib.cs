@@ -1329,4 +1329,14 @@ namespace AxFP_CLOCKLib
             }
         }
     }
+
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public class AxFP_CLOCKEventMulticaster : FP_CLOCKLib._DFP_CLOCKEvents
+    {
+        private AxFP_CLOCK parent;
+        public AxFP_CLOCKEventMulticaster(AxFP_CLOCK parent)
+        {
+            this.parent = parent;
+        }
+    }
 }

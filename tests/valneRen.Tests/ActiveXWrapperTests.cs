@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using AxFP_CLOCKLib;
 using AxFPCLOCK_SVRLib;
 using AxFPREADERLib;
 using Xunit;
@@ -15,6 +16,8 @@ namespace valneRen.Tests
                 Assert.Throws<AxHost.InvalidActiveXStateException>(() => reader.ConnectUsb());
             using (var server = new AxFPCLOCK_Svr())
                 Assert.Throws<AxHost.InvalidActiveXStateException>(() => server.OpenNetwork(5005));
+            using (var clock = new AxFP_CLOCK())
+                Assert.Throws<AxHost.InvalidActiveXStateException>(() => clock.ReadGeneralLogData(1));
         }
     }
 }

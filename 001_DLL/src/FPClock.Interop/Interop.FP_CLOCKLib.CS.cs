@@ -703,5 +703,329 @@ namespace FP_CLOCKLib
         [DispId(-552)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void AboutBox();
+        
+        [DispId(1)]
+        public virtual extern int CommPort
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(2)]
+        public virtual extern bool ReadMark
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(3)]
+        public virtual extern int Baudrate
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(49)]
+        public virtual extern bool IsUSB
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern bool AddUser(
+            int dwMachineNumber, 
+            [MarshalAs(UnmanagedType.Struct)] ref object aliasid, 
+            int dwBackupNumber, 
+            int dwMachinePrivilege, 
+            [MarshalAs(UnmanagedType.Struct)] ref object lpszUserName);
+        
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern bool DeleteEnrollPhotoLongID(
+            int dwMachineNumber, 
+            [MarshalAs(UnmanagedType.Struct)] ref object aliasid);
+        
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern bool DeleteFPDataLongID(
+            int dwMachineNumber, 
+            [MarshalAs(UnmanagedType.Struct)] ref object aliasid, 
+            int dwBackupNumber);
+        
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern bool DeleteUserInfoLongID(
+            int dwMachineNumber, 
+            [MarshalAs(UnmanagedType.Struct)] ref object aliasid);
+        
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern bool GetAllGLogDataWithTemp(
+            int dwMachineNumber, 
+            ref int dwTMachineNumber, 
+            ref int dwEnrollNumber, 
+            ref int dwEMachineNumber, 
+            ref int dwVerifyMode, 
+            ref int dwInout, 
+            ref int dwEvent, 
+            ref int dwYear, 
+            ref int dwMonth, 
+            ref int dwDay, 
+            ref int dwHour, 
+            ref int dwMinute, 
+            ref int dwSecond, 
+            ref int dwTemp);
+        
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern bool GetAllUserIDLongID(
+            int dwMachineNumber, 
+            [MarshalAs(UnmanagedType.Struct)] ref object aliasid, 
+            ref int dwBackupNumber, 
+            ref int dwMachinePrivilege, 
+            ref int dwEnable);
+        
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern bool GetEnrollPhoto(
+            int dwMachineNumber, 
+            int dwEnrollNumber, 
+            ref int dwPhotoSize, 
+            System.IntPtr dwEnrollPhoto);
+        
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern bool GetEnrollPhotoCS(
+            int dwMachineNumber, 
+            int dwEnrollNumber, 
+            ref int dwPhotoSize, 
+            System.IntPtr dwEnrollPhoto);
+        
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern bool GetEnrollPhotoCSLongID(
+            int dwMachineNumber, 
+            [MarshalAs(UnmanagedType.Struct)] ref object aliasid, 
+            ref int dwPhotoSize, 
+            System.IntPtr dwEnrollPhoto);
+        
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern bool GetEnrollPhotoLongID(
+            int dwMachineNumber, 
+            [MarshalAs(UnmanagedType.Struct)] ref object aliasid, 
+            ref int dwPhotoSize, 
+            System.IntPtr dwEnrollPhoto);
+        
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern bool GetEnrollPhotoSize(
+            int dwMachineNumber, 
+            int dwEnrollNumber, 
+            System.IntPtr dwPhotoSize);
+        
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern bool GetFPDataLongID(
+            int dwMachineNumber, 
+            [MarshalAs(UnmanagedType.Struct)] ref object aliasid, 
+            int dwBackupNumber, 
+            [MarshalAs(UnmanagedType.Struct)] ref object dwEnrollData);
+        
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern bool GetGLogDataLongID(
+            int dwMachineNumber, 
+            [MarshalAs(UnmanagedType.Struct)] ref object aliasid, 
+            ref int dwVerifyMode, 
+            ref int dwInout, 
+            ref int dwEvent, 
+            ref int dwYear, 
+            ref int dwMonth, 
+            ref int dwDay, 
+            ref int dwHour, 
+            ref int dwMinute, 
+            ref int dwSecond);
+        
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern bool GetGeneralLogDataWithTemp(
+            int dwMachineNumber, 
+            ref int dwTMachineNumber, 
+            ref int dwEnrollNumber, 
+            ref int dwEMachineNumber, 
+            ref int dwVerifyMode, 
+            ref int dwInout, 
+            ref int dwEvent, 
+            ref int dwYear, 
+            ref int dwMonth, 
+            ref int dwDay, 
+            ref int dwHour, 
+            ref int dwMinute, 
+            ref int dwSecond, 
+            ref int dwTemp);
+        
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern bool GetUserCtrlAI(
+            int dwMachineNumber, 
+            int dwEnrollNumber, 
+            ref int dwWeekTimeID, 
+            ref int dwGroupID, 
+            ref int dwVerifyMode, 
+            ref int nSyear, 
+            ref int nSmonth, 
+            ref int nSday, 
+            ref int nSHour, 
+            ref int nSMinute, 
+            ref int nEyear, 
+            ref int nEmonth, 
+            ref int nEday, 
+            ref int nEHour, 
+            ref int nEMinute);
+        
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern bool GetUserInfoLongID(
+            int dwMachineNumber, 
+            [MarshalAs(UnmanagedType.Struct)] ref object aliasid, 
+            [MarshalAs(UnmanagedType.Struct)] ref object lpszUserName, 
+            ref int password, 
+            ref int card, 
+            ref int faceFlag, 
+            ref int fPFlag, 
+            ref int postID, 
+            ref int privilege, 
+            ref int enabled, 
+            ref int shiftID, 
+            ref int zoneID, 
+            ref int groupID, 
+            ref int userCtrl, 
+            ref int startTime, 
+            ref int endTime, 
+            ref int birthDay);
+        
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern bool GetUserNameUTF8(
+            int deviceKind, 
+            int dwMachineNumber, 
+            int dwEnrollNumber, 
+            int dwEMachineNumber, 
+            [MarshalAs(UnmanagedType.Struct)] ref object lpszUserName);
+        
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern bool GetUserProfile(
+            int deviceKind, 
+            int dwMachineNumber, 
+            int dwEnrollNumber, 
+            int dwEMachineNumber, 
+            [MarshalAs(UnmanagedType.Struct)] ref object lpszUserProfile);
+        
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern bool GetUserProfileLongID(
+            int dwMachineNumber, 
+            [MarshalAs(UnmanagedType.Struct)] ref object aliasid, 
+            [MarshalAs(UnmanagedType.Struct)] ref object lpszUserProfile);
+        
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern bool ReadAllGLogDataWithTemp(int dwMachineNumber);
+        
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern bool ReadAllUserIDLongID(int dwMachineNumber);
+        
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern bool ReadGLogDataLongID(
+            int dwMachineNumber, 
+            int isnew);
+        
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern bool ReadGeneralLogDataWithTemp(int dwMachineNumber);
+        
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern bool SetEnrollPhoto(
+            int dwMachineNumber, 
+            int dwEnrollNumber, 
+            int dwPhotoSize, 
+            System.IntPtr dwEnrollPhoto);
+        
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern bool SetEnrollPhotoCS(
+            int dwMachineNumber, 
+            int dwEnrollNumber, 
+            int dwPhotoSize, 
+            System.IntPtr dwEnrollPhoto);
+        
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern bool SetEnrollPhotoCSLongID(
+            int dwMachineNumber, 
+            [MarshalAs(UnmanagedType.Struct)] ref object aliasid, 
+            int dwPhotoSize, 
+            System.IntPtr dwEnrollPhoto);
+        
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern bool SetEnrollPhotoLongID(
+            int dwMachineNumber, 
+            [MarshalAs(UnmanagedType.Struct)] ref object aliasid, 
+            int dwPhotoSize, 
+            System.IntPtr dwEnrollPhoto);
+        
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern bool SetFPDataLongID(
+            int dwMachineNumber, 
+            [MarshalAs(UnmanagedType.Struct)] ref object aliasid, 
+            int dwBackupNumber, 
+            [MarshalAs(UnmanagedType.Struct)] ref object dwEnrollData);
+        
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern bool SetUserCtrlAI(
+            int dwMachineNumber, 
+            int dwEnrollNumber, 
+            int dwWeekTimeID, 
+            int dwGroupID, 
+            int dwVerifyMode, 
+            int nSyear, 
+            int nSmonth, 
+            int nSHour, 
+            int nSMinute, 
+            int nSday, 
+            int nEyear, 
+            int nEmonth, 
+            int nEday, 
+            int nEHour, 
+            int nEMinute);
+        
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern bool SetUserInfoLongID(
+            int dwMachineNumber, 
+            [MarshalAs(UnmanagedType.Struct)] ref object aliasid, 
+            [MarshalAs(UnmanagedType.Struct)] ref object lpszUserName, 
+            int password, 
+            int card, 
+            int postID, 
+            int privilege, 
+            int enabled, 
+            int shiftID, 
+            int zoneID, 
+            int groupID, 
+            int userCtrl, 
+            int startTime, 
+            int endTime, 
+            int birthDay);
+        
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern bool SetUserNameUTF8(
+            int deviceKind, 
+            int dwMachineNumber, 
+            int dwEnrollNumber, 
+            int dwEMachineNumber, 
+            [MarshalAs(UnmanagedType.Struct)] ref object lpszUserName);
+        
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern bool SetUserProfile(
+            int deviceKind, 
+            int dwMachineNumber, 
+            int dwEnrollNumber, 
+            int dwEMachineNumber, 
+            [MarshalAs(UnmanagedType.Struct)] ref object lpszUserProfile);
+        
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern bool SetUserProfileLongID(
+            int dwMachineNumber, 
+            [MarshalAs(UnmanagedType.Struct)] ref object aliasid, 
+            [MarshalAs(UnmanagedType.Struct)] ref object lpszUserProfile);
     }
 }

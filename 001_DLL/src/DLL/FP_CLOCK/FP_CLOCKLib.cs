@@ -403,5 +403,158 @@ namespace FP_CLOCKLib
     [DispId(-552)]
     [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
     void AboutBox();
+    
+    [DispId(1)]
+    int CommPort
+    {
+      [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+      get;
+      [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+      set;
+    }
+    
+    [DispId(2)]
+    bool ReadMark
+    {
+      [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+      get;
+      [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+      set;
+    }
+    
+    [DispId(3)]
+    int Baudrate
+    {
+      [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+      get;
+      [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+      set;
+    }
+    
+    [DispId(49)]
+    bool IsUSB
+    {
+      [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+      get;
+      [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+      set;
+    }
+    
+    [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+    bool AddUser(int dwMachineNumber, [MarshalAs(UnmanagedType.Struct)] [In] [Out] ref object aliasid, int dwBackupNumber, int dwMachinePrivilege, [MarshalAs(UnmanagedType.Struct)] [In] [Out] ref object lpszUserName);
+    
+    [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+    bool DeleteEnrollPhotoLongID(int dwMachineNumber, [MarshalAs(UnmanagedType.Struct)] [In] [Out] ref object aliasid);
+    
+    [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+    bool DeleteFPDataLongID(int dwMachineNumber, [MarshalAs(UnmanagedType.Struct)] [In] [Out] ref object aliasid, int dwBackupNumber);
+    
+    [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+    bool DeleteUserInfoLongID(int dwMachineNumber, [MarshalAs(UnmanagedType.Struct)] [In] [Out] ref object aliasid);
+    
+    [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+    bool GetAllGLogDataWithTemp(int dwMachineNumber, ref int dwTMachineNumber, ref int dwEnrollNumber, ref int dwEMachineNumber, ref int dwVerifyMode, ref int dwInout, ref int dwEvent, ref int dwYear, ref int dwMonth, ref int dwDay, ref int dwHour, ref int dwMinute, ref int dwSecond, ref int dwTemp);
+    
+    [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+    bool GetAllUserIDLongID(int dwMachineNumber, [MarshalAs(UnmanagedType.Struct)] [In] [Out] ref object aliasid, ref int dwBackupNumber, ref int dwMachinePrivilege, ref int dwEnable);
+    
+    [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+    bool GetEnrollPhoto(int dwMachineNumber, int dwEnrollNumber, ref int dwPhotoSize, IntPtr dwEnrollPhoto);
+    
+    [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+    bool GetEnrollPhotoCS(int dwMachineNumber, int dwEnrollNumber, ref int dwPhotoSize, IntPtr dwEnrollPhoto);
+    
+    [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+    bool GetEnrollPhotoCSLongID(int dwMachineNumber, [MarshalAs(UnmanagedType.Struct)] [In] [Out] ref object aliasid, ref int dwPhotoSize, IntPtr dwEnrollPhoto);
+    
+    [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+    bool GetEnrollPhotoLongID(int dwMachineNumber, [MarshalAs(UnmanagedType.Struct)] [In] [Out] ref object aliasid, ref int dwPhotoSize, IntPtr dwEnrollPhoto);
+    
+    [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+    bool GetEnrollPhotoSize(int dwMachineNumber, int dwEnrollNumber, IntPtr dwPhotoSize);
+    
+    [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+    bool GetFPDataLongID(int dwMachineNumber, [MarshalAs(UnmanagedType.Struct)] [In] [Out] ref object aliasid, int dwBackupNumber, [MarshalAs(UnmanagedType.Struct)] [In] [Out] ref object dwEnrollData);
+    
+    [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+    bool GetGLogDataLongID(int dwMachineNumber, [MarshalAs(UnmanagedType.Struct)] [In] [Out] ref object aliasid, ref int dwVerifyMode, ref int dwInout, ref int dwEvent, ref int dwYear, ref int dwMonth, ref int dwDay, ref int dwHour, ref int dwMinute, ref int dwSecond);
+    
+    [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+    bool GetGeneralLogDataWithTemp(int dwMachineNumber, ref int dwTMachineNumber, ref int dwEnrollNumber, ref int dwEMachineNumber, ref int dwVerifyMode, ref int dwInout, ref int dwEvent, ref int dwYear, ref int dwMonth, ref int dwDay, ref int dwHour, ref int dwMinute, ref int dwSecond, ref int dwTemp);
+    
+    [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+    bool GetUserCtrlAI(int dwMachineNumber, int dwEnrollNumber, ref int dwWeekTimeID, ref int dwGroupID, ref int dwVerifyMode, ref int nSyear, ref int nSmonth, ref int nSday, ref int nSHour, ref int nSMinute, ref int nEyear, ref int nEmonth, ref int nEday, ref int nEHour, ref int nEMinute);
+    
+    [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+    bool GetUserInfoLongID(int dwMachineNumber, [MarshalAs(UnmanagedType.Struct)] [In] [Out] ref object aliasid, [MarshalAs(UnmanagedType.Struct)] [In] [Out] ref object lpszUserName, ref int password, ref int card, ref int faceFlag, ref int fPFlag, ref int postID, ref int privilege, ref int enabled, ref int shiftID, ref int zoneID, ref int groupID, ref int userCtrl, ref int startTime, ref int endTime, ref int birthDay);
+    
+    [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+    bool GetUserNameUTF8(int deviceKind, int dwMachineNumber, int dwEnrollNumber, int dwEMachineNumber, [MarshalAs(UnmanagedType.Struct)] [In] [Out] ref object lpszUserName);
+    
+    [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+    bool GetUserProfile(int deviceKind, int dwMachineNumber, int dwEnrollNumber, int dwEMachineNumber, [MarshalAs(UnmanagedType.Struct)] [In] [Out] ref object lpszUserProfile);
+    
+    [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+    bool GetUserProfileLongID(int dwMachineNumber, [MarshalAs(UnmanagedType.Struct)] [In] [Out] ref object aliasid, [MarshalAs(UnmanagedType.Struct)] [In] [Out] ref object lpszUserProfile);
+    
+    [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+    bool ReadAllGLogDataWithTemp(int dwMachineNumber);
+    
+    [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+    bool ReadAllUserIDLongID(int dwMachineNumber);
+    
+    [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+    bool ReadGLogDataLongID(int dwMachineNumber, int isnew);
+    
+    [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+    bool ReadGeneralLogDataWithTemp(int dwMachineNumber);
+    
+    [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+    bool SetEnrollPhoto(int dwMachineNumber, int dwEnrollNumber, int dwPhotoSize, IntPtr dwEnrollPhoto);
+    
+    [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+    bool SetEnrollPhotoCS(int dwMachineNumber, int dwEnrollNumber, int dwPhotoSize, IntPtr dwEnrollPhoto);
+    
+    [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+    bool SetEnrollPhotoCSLongID(int dwMachineNumber, [MarshalAs(UnmanagedType.Struct)] [In] [Out] ref object aliasid, int dwPhotoSize, IntPtr dwEnrollPhoto);
+    
+    [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+    bool SetEnrollPhotoLongID(int dwMachineNumber, [MarshalAs(UnmanagedType.Struct)] [In] [Out] ref object aliasid, int dwPhotoSize, IntPtr dwEnrollPhoto);
+    
+    [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+    bool SetFPDataLongID(int dwMachineNumber, [MarshalAs(UnmanagedType.Struct)] [In] [Out] ref object aliasid, int dwBackupNumber, [MarshalAs(UnmanagedType.Struct)] [In] [Out] ref object dwEnrollData);
+    
+    [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+    bool SetUserCtrlAI(int dwMachineNumber, int dwEnrollNumber, int dwWeekTimeID, int dwGroupID, int dwVerifyMode, int nSyear, int nSmonth, int nSHour, int nSMinute, int nSday, int nEyear, int nEmonth, int nEday, int nEHour, int nEMinute);
+    
+    [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+    bool SetUserInfoLongID(int dwMachineNumber, [MarshalAs(UnmanagedType.Struct)] [In] [Out] ref object aliasid, [MarshalAs(UnmanagedType.Struct)] [In] [Out] ref object lpszUserName, int password, int card, int postID, int privilege, int enabled, int shiftID, int zoneID, int groupID, int userCtrl, int startTime, int endTime, int birthDay);
+    
+    [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+    bool SetUserNameUTF8(int deviceKind, int dwMachineNumber, int dwEnrollNumber, int dwEMachineNumber, [MarshalAs(UnmanagedType.Struct)] [In] [Out] ref object lpszUserName);
+    
+    [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+    bool SetUserProfile(int deviceKind, int dwMachineNumber, int dwEnrollNumber, int dwEMachineNumber, [MarshalAs(UnmanagedType.Struct)] [In] [Out] ref object lpszUserProfile);
+    
+    [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+    bool SetUserProfileLongID(int dwMachineNumber, [MarshalAs(UnmanagedType.Struct)] [In] [Out] ref object aliasid, [MarshalAs(UnmanagedType.Struct)] [In] [Out] ref object lpszUserProfile);
+  }
+  
+  [Guid("746FB421-B7D9-4EB8-9737-EEC7FFB74136")]
+  [ComImport()]
+  [CoClass(typeof(FP_CLOCKClass))]
+  public interface FP_CLOCK : _DFP_CLOCK, _DFP_CLOCKEvents_Event
+  {
+  }
+  
+  [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+  [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
+  public interface _DFP_CLOCKEvents
+  {
+  }
+  
+  [TypeLibType(TypeLibTypeFlags.FHidden)]
+  public interface _DFP_CLOCKEvents_Event
+  {
   }
 }
