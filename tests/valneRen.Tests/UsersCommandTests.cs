@@ -52,10 +52,14 @@ namespace valneRen.Tests
 
         private string InDir(string file) => Path.Combine(dir, file);
 
+        private string NewUserList => InDir("telrilor_newUser_" + Ip + ".txt");
+
+        private string PersonCountFile => InDir("personCount_" + Ip + ".txt");
+
         // registers the persons of the list for this terminal, each odd one with a face image
         private void Register(string[] codes)
         {
-            File.WriteAllText(InDir("telrilor_newUser_" + Ip + ".txt"), Json(codes));
+            File.WriteAllText(NewUserList, Json(codes));
             for (int i = 0; i < codes.Length; i += 2)
                 File.WriteAllBytes(InDir("newPerson_" + codes[i] + ".jpg"), Face(codes[i]));
             Assert.Equal("True", Run("register"));
@@ -68,7 +72,7 @@ namespace valneRen.Tests
             Register(codes);
 
             Assert.Equal(Json(codes), Run("show"));
-            Assert.Equal("10", File.ReadAllText(InDir("personCount_" + Ip + ".txt")));
+            Assert.Equal("10", File.ReadAllText(PersonCountFile));
         }
 
         [Fact]
@@ -122,13 +126,13 @@ namespace valneRen.Tests
         public void OverwriteLeavesOnlyTheNewList()
         {
             Register(Codes("P", 105));
-            File.Delete(InDir("personCount_" + Ip + ".txt"));
+            File.Delete(PersonCountFile);
             string[] newCodes = Codes("N", 3);
-            File.WriteAllText(InDir("telrilor_newUser_" + Ip + ".txt"), Json(newCodes));
+            File.WriteAllText(NewUserList, Json(newCodes));
 
             Assert.Equal("True", Run("overwrite"));
             Assert.Equal(Json(newCodes), Run("show"));
-            Assert.Equal("100", File.ReadAllText(InDir("personCount_" + Ip + ".txt")));
+            Assert.Equal("100", File.ReadAllText(PersonCountFile));
         }
 
         [Fact]
@@ -146,7 +150,7 @@ namespace valneRen.Tests
         {
             string[] codes = Codes("P", 12);
             Register(codes);
-            File.WriteAllText(InDir("telrilor_newUser_" + Ip + ".txt"), Json("P002", "P013").Replace("Name of P002", "Renamed"));
+            File.WriteAllText(NewUserList, Json("P002", "P013").Replace("Name of P002", "Renamed"));
 
             Assert.Equal("True", Run("register"));
             Assert.Equal(Json(codes.Concat(new[] { "P013" }).ToArray()).Replace("Name of P002", "Renamed"), Run("show"));
