@@ -176,6 +176,7 @@ namespace valneRen
                 {
                     ret = UpdateDoorPerson(0, personInfo, faceImage, loginID);
                 }
+                Marshal.FreeHGlobal(faceImage.pBuffer);
                 if (++personCount % 10 == 0)
                 {
                     File.WriteAllText(personCount_file, personCount.ToString());
@@ -366,6 +367,7 @@ namespace valneRen
             }
 
             bool ret = UpdateDoorPerson(0, personInfo, faceImage, loginID);
+            Marshal.FreeHGlobal(faceImage.pBuffer);
 
 
             return ret;

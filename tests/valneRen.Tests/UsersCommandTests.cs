@@ -2,7 +2,9 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Text;
+using sdk.cs.netmanager;
 using Xunit;
 
 namespace valneRen.Tests
@@ -82,6 +84,53 @@ namespace valneRen.Tests
             Register(codes);
 
             Assert.Equal(Json(codes), Run("show"));
+        }
+
+        [StructLayout(LayoutKind.Sequential)]
+        private struct MallInfo2 { public UIntPtr arena, ordblks, smblks, hblks, hblkhd, usmblks, fsmblks, uordblks, fordblks, keepcost; }
+
+        [DllImport("libc")]
+        private static extern MallInfo2 mallinfo2();
+
+        // bytes of native memory now allocated in this process (Marshal.AllocHGlobal takes them from malloc)
+        private static long NativeAllocated()
+        {
+            MallInfo2 info = mallinfo2();
+            return (long)info.hblkhd.ToUInt64() + (long)info.uordblks.ToUInt64();
+        }
+
+        // runs in this process, as the program itself calls them, so that the native memory they keep can be counted
+        [Fact]
+        public void RegisterAndUpdateFreeTheFaceImagesTheyHandOn()
+        {
+            const int faceSize = 8 << 20;
+            // without MONO_IOMAP the "\\" of the program's file names stays in them: each file sits in dir as "\\<name>"
+            Users.telrilorPath = dir + "/";
+            File.WriteAllText(InDir("\\telrilor_newUser_" + Ip + ".txt"), Json(Codes("P", 4)));
+            foreach (string code in Codes("P", 4))
+                File.WriteAllBytes(InDir("\\newPerson_" + code + ".jpg"), new byte[faceSize]);
+            File.WriteAllText(InDir("\\telrilor_selectedUser.txt"), "P002");
+            File.WriteAllText(InDir("\\telrilor_ImgPath.txt"), InDir("\\newPerson_P001.jpg"));
+            Environment.SetEnvironmentVariable("NETMANAGER_STORE", dir);
+            try
+            {
+                int error = 0;
+                NetClient.Net_Init(null, IntPtr.Zero);
+                uint loginID = NetClient.Net_LoginDevice(Ip, 37777, "admin", "admin", IntPtr.Zero, ref error);
+                var users = new Users();
+                Assert.True(users.Register(loginID, Ip));
+                long before = NativeAllocated();
+
+                Assert.True(users.Register(loginID, Ip));
+                Assert.True(users.Update(loginID, Ip));
+                long kept = NativeAllocated() - before;
+                NetClient.Net_LogoutDevice(loginID);
+                Assert.True(kept < faceSize, kept + " bytes kept");
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("NETMANAGER_STORE", null);
+            }
         }
 
         [Fact]
