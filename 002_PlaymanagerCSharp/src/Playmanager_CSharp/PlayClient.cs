@@ -119,7 +119,7 @@ namespace sdk.cs.playmanager
 
         [DllImport(dll_name, EntryPoint = "PlayMS_Version")]
         public static extern uint PlayMS_Version();
-        [DllImport(dll_name, EntryPoint = "PlayMS_Version")]
+        [DllImport(dll_name, EntryPoint = "PlayMS_LastError")]
         public static extern uint PlayMS_LastError(int port);
         [DllImport(dll_name, EntryPoint = "PlayMS_Play")]
         public static extern bool PlayMS_Play(int port, IntPtr hWnd);
@@ -142,7 +142,7 @@ namespace sdk.cs.playmanager
 
         [DllImport(dll_name, EntryPoint = "PlayMS_ResetSourceBuffer")]
         public static extern bool PlayMS_ResetSourceBuffer(int port);
-        [DllImport(dll_name, EntryPoint = "PlayMS_ResetSourceBuffer")]
+        [DllImport(dll_name, EntryPoint = "PlayMS_RegisterDrawCallBack")]
         public static extern bool PlayMS_RegisterDrawCallBack(int port, fRegDrawCallBack cbDraw, IntPtr user);
         [DllImport(dll_name, EntryPoint = "PlayMS_OpenStream")]
         public static extern bool PlayMS_OpenStream(int port, uint bufPoolSize);
@@ -236,7 +236,7 @@ namespace sdk.cs.playmanager
         public static extern bool PlayMS_SetDelayTime(int port, int delay, int threshold);
         [DllImport(dll_name, EntryPoint = "PlayMS_InputVideoData")]
         public static extern bool PlayMS_InputVideoData(int port, IntPtr buffer, uint size);
-        [DllImport(dll_name, EntryPoint = "PlayMS_InputVideoData")]
+        [DllImport(dll_name, EntryPoint = "PlayMS_InputAudioData")]
         public static extern bool PlayMS_InputAudioData(int port, IntPtr buffer, uint size);
         [DllImport(dll_name, EntryPoint = "PlayMS_CreateFile")]
         public static extern UInt32 PlayMS_CreateFile(string filename);
