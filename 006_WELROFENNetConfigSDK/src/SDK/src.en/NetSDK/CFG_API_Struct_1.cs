@@ -767,7 +767,7 @@ namespace sdk.cs.netmanager
         public int nRealLaneCount;
 
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = 8)]
-        public STU_TRAFFIC_SNAP_RULE_CFG stTraffceSnapRuleCfgs;
+        public STU_TRAFFIC_SNAP_RULE_CFG[] stTraffceSnapRuleCfgs;
     }
 
     public struct STU_CFG_TRAFFIC_STROBOSCOPIC_LAMP_ITEM

@@ -649,7 +649,7 @@ namespace sdk.cs.netmanager
         public static extern bool Net_DeletePersonInfoByID(uint loginID, ref STU_PERSON_DELETE_BYID_IN_PARAM inParam, ref STU_PERSON_DELETE_BYID_OUT_PARAM outParam);
 
         // 从预置分组ID删除人员
-        [DllImport(dll_name, EntryPoint = "Net_DeletePersonInfoByID")]
+        [DllImport(dll_name, EntryPoint = "Net_DeletePersonInfoByIdFromGroup")]
         public static extern bool Net_DeletePersonInfoByIdFromGroup(uint loginID, ref STU_PERSON_DELETE_BYID_FROM_GROUP_IN_PARAM inParam, ref STU_PERSON_DELETE_BYID_FROM_GROUP_OUT_PARAM outParam);
 
         ////图片管理

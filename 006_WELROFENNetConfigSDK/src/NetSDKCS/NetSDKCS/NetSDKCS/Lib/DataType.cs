@@ -349,16 +349,16 @@ namespace sdk.cs.netmanager
     /// </summary>
     public struct STU_EVENT_FACE_IDCARD_INFO
     {
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 128)]
-        public string             szName;                        // 姓名，最长16字节，utf-8编码
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 128)]
+        public byte[]             szName;                        // 姓名，最长16字节，utf-8编码
         [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 128)]
         public string             szCode;                        // 编号,身份证图信息填充为身份证号
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 64)]
-        public string             szNation;                      // 民族
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 128)]
-        public string             szAddress;                     // 住址，最长256字节，utf-8编码
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 128)]
-        public string             szOffice;                      // 发证机关，最长128字节，utf-8编码
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 64)]
+        public byte[]             szNation;                      // 民族
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 128)]
+        public byte[]             szAddress;                     // 住址，最长256字节，utf-8编码
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 128)]
+        public byte[]             szOffice;                      // 发证机关，最长128字节，utf-8编码
         [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 512)]
         public string                     reserved1;                     // 保留对齐 
         public EM_SEX_TYPE               emSex;                         // 性别，0-未知，1-男，2-女，3-未说明
