@@ -104,10 +104,11 @@ namespace valneRen.Tests
         public void RegisterAndUpdateFreeTheFaceImagesTheyHandOn()
         {
             const int faceSize = 8 << 20;
+            string[] codes = Codes("P", 4);
             // without MONO_IOMAP the "\\" of the program's file names stays in them: each file sits in dir as "\\<name>"
             Users.telrilorPath = dir + "/";
-            File.WriteAllText(InDir("\\telrilor_newUser_" + Ip + ".txt"), Json(Codes("P", 4)));
-            foreach (string code in Codes("P", 4))
+            File.WriteAllText(InDir("\\telrilor_newUser_" + Ip + ".txt"), Json(codes));
+            foreach (string code in codes)
                 File.WriteAllBytes(InDir("\\newPerson_" + code + ".jpg"), new byte[faceSize]);
             File.WriteAllText(InDir("\\telrilor_selectedUser.txt"), "P002");
             File.WriteAllText(InDir("\\telrilor_ImgPath.txt"), InDir("\\newPerson_P001.jpg"));
