@@ -18,42 +18,12 @@ namespace AxFPCLOCK_SVRLib
         
         private AxHost.ConnectionPointCookie cookie;
         
-        private _DFPCLOCK_SvrEvents_OnReceiveGLogDataEventHandler _DFPCLOCK_SvrEvents_Event_OnReceiveGLogData;
-        
         public AxFPCLOCK_Svr() : 
                 base("90c31b41-1607-46aa-af4e-e15e43ef4ba3")
         {
         }
         
-        public event _DFPCLOCK_SvrEvents_OnReceiveGLogDataEventHandler OnReceiveGLogData
-        {
-            add
-            {
-                _DFPCLOCK_SvrEvents_OnReceiveGLogDataEventHandler _DFPCLOCK_SvrEvents_OnReceiveGLogDataEventHandler1;
-              _DFPCLOCK_SvrEvents_OnReceiveGLogDataEventHandler1 = _DFPCLOCK_SvrEvents_Event_OnReceiveGLogData;
-              _DFPCLOCK_SvrEvents_OnReceiveGLogDataEventHandler _DFPCLOCK_SvrEvents_OnReceiveGLogDataEventHandler2;
-              do
-              {
-                _DFPCLOCK_SvrEvents_OnReceiveGLogDataEventHandler2 = _DFPCLOCK_SvrEvents_OnReceiveGLogDataEventHandler1;
-                _DFPCLOCK_SvrEvents_OnReceiveGLogDataEventHandler1 = System.Threading.Interlocked.CompareExchange<_DFPCLOCK_SvrEvents_OnReceiveGLogDataEventHandler>(ref _DFPCLOCK_SvrEvents_Event_OnReceiveGLogData, (_DFPCLOCK_SvrEvents_OnReceiveGLogDataEventHandler)System.Delegate.Combine(_DFPCLOCK_SvrEvents_OnReceiveGLogDataEventHandler2, value), _DFPCLOCK_SvrEvents_OnReceiveGLogDataEventHandler1);
-              }
-              while ((_DFPCLOCK_SvrEvents_OnReceiveGLogDataEventHandler1 != _DFPCLOCK_SvrEvents_OnReceiveGLogDataEventHandler2));
-                
-            }
-            
-            remove
-            {
-                _DFPCLOCK_SvrEvents_OnReceiveGLogDataEventHandler _DFPCLOCK_SvrEvents_OnReceiveGLogDataEventHandler1;
-              _DFPCLOCK_SvrEvents_OnReceiveGLogDataEventHandler1 = _DFPCLOCK_SvrEvents_Event_OnReceiveGLogData;
-              _DFPCLOCK_SvrEvents_OnReceiveGLogDataEventHandler _DFPCLOCK_SvrEvents_OnReceiveGLogDataEventHandler2;
-              do
-              {
-                _DFPCLOCK_SvrEvents_OnReceiveGLogDataEventHandler2 = _DFPCLOCK_SvrEvents_OnReceiveGLogDataEventHandler1;
-                _DFPCLOCK_SvrEvents_OnReceiveGLogDataEventHandler1 = System.Threading.Interlocked.CompareExchange<_DFPCLOCK_SvrEvents_OnReceiveGLogDataEventHandler>(ref _DFPCLOCK_SvrEvents_Event_OnReceiveGLogData, (_DFPCLOCK_SvrEvents_OnReceiveGLogDataEventHandler)System.Delegate.Remove(_DFPCLOCK_SvrEvents_OnReceiveGLogDataEventHandler2, value), _DFPCLOCK_SvrEvents_OnReceiveGLogDataEventHandler1);
-              }
-              while ((_DFPCLOCK_SvrEvents_OnReceiveGLogDataEventHandler1 != _DFPCLOCK_SvrEvents_OnReceiveGLogDataEventHandler2));
-            }
-        }
+        public event _DFPCLOCK_SvrEvents_OnReceiveGLogDataEventHandler OnReceiveGLogData;
         
         public virtual int OpenNetwork(int anHostPort)
         {
@@ -141,9 +111,9 @@ namespace AxFPCLOCK_SVRLib
         
         internal void RaiseOnOnReceiveGLogData(object sender, _DFPCLOCK_SvrEvents_OnReceiveGLogDataEvent e)
         {
-            if ((this._DFPCLOCK_SvrEvents_Event_OnReceiveGLogData != null))
+            if ((this.OnReceiveGLogData != null))
             {
-                this._DFPCLOCK_SvrEvents_Event_OnReceiveGLogData(sender, e);
+                this.OnReceiveGLogData(sender, e);
             }
         }
     }
