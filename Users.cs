@@ -30,9 +30,8 @@ namespace valneRen
             STU_DOOR_CFG_PERSONS_GET_OUT_PARAM stuOutparam = new STU_DOOR_CFG_PERSONS_GET_OUT_PARAM();
             if (personType == EM_DOOR_PERSON_TYPE.DOOR_PERSON_TYPE_GUEST)
             {
-                int i = -1;
-                stuOutparam.stuPersonArr = new STU_DOOR_PERSON_INFO[128];
-                while(++i < 128)
+                stuOutparam.stuPersonArr = new STU_DOOR_PERSON_INFO[NetDefine.MAX_DOOR_ONCE_PERSON_GET_NUM];
+                for (int i = 0; i < NetDefine.MAX_DOOR_ONCE_PERSON_GET_NUM; i++)
                 {
                     stuOutparam.stuPersonArr[i].stuGuestInfo = new STU_DOOR_CFG_GUEST_INFO();
                     stuOutparam.stuPersonArr[i].stuGuestInfo.bValid = true;
@@ -74,16 +73,14 @@ namespace valneRen
 
             int curPersonCount = 0;
             STU_DOOR_PERSON_INFO[] curPersonArr = null;
-            int st = 0;
+            int offset = 0;
             do
             {
-                GetDoorPersons(-1, enPersonType, st, 100, false, "", "", "", ref curPersonCount, ref curPersonArr, loginID);
-                st += curPersonCount;
+                GetDoorPersons(-1, enPersonType, offset, 100, false, "", "", "", ref curPersonCount, ref curPersonArr, loginID);
+                offset += curPersonCount;
                 for (int j = 0; j < curPersonCount; j++)
                 {
-                    var PersonID = curPersonArr[j].szCode;
-                    var Name = curPersonArr[j].szName;
-                    personList.Add(new Person { PersonID = PersonID, Name = Name });
+                    personList.Add(new Person { PersonID = curPersonArr[j].szCode, Name = curPersonArr[j].szName });
                 }
             }
             while (curPersonCount == 100);
@@ -131,13 +128,13 @@ namespace valneRen
          * ****************************************************/
         public bool Register(uint loginID, string ip, uint personCount = 0)
         {
-            string title_path = telrilorPath + "\\telrilor_newUser_" + ip + ".txt";
-            if (!File.Exists(title_path))
+            string newUserPath = telrilorPath + "\\telrilor_newUser_" + ip + ".txt";
+            if (!File.Exists(newUserPath))
             {
-                title_path = telrilorPath + "\\telrilor_newUser.txt";
+                newUserPath = telrilorPath + "\\telrilor_newUser.txt";
             }
 
-            var personList = JsonConvert.DeserializeObject<List<Person>>(File.ReadAllText(title_path));
+            var personList = JsonConvert.DeserializeObject<List<Person>>(File.ReadAllText(newUserPath));
             bool ret = false;
 
             EM_DOOR_PERSON_TYPE enPersonType = EM_DOOR_PERSON_TYPE.DOOR_PERSON_TYPE_DEFAULT;
@@ -323,7 +320,7 @@ namespace valneRen
             * *****************************************/
         public bool Update(uint loginID, string ip)
         {
-            STU_DOOR_PERSON_INFO[] curPersonArr = new STU_DOOR_PERSON_INFO[128];
+            STU_DOOR_PERSON_INFO[] curPersonArr = new STU_DOOR_PERSON_INFO[NetDefine.MAX_DOOR_ONCE_PERSON_GET_NUM];
             STU_DOOR_PERSON_INFO personInfo = new STU_DOOR_PERSON_INFO();
             STU_FACE_IMAGE faceImage = new STU_FACE_IMAGE();
             faceImage.pBuffer = IntPtr.Zero;
@@ -335,7 +332,7 @@ namespace valneRen
             int offset = 0;
             String code = File.ReadAllText(telrilorPath + "\\telrilor_selectedUser.txt");
             String path = File.ReadAllText(telrilorPath + "\\telrilor_ImgPath.txt");
-            bool isTrue = false;
+            bool found = false;
             do
             {
                 GetDoorPersons(-1, enPersonType, offset, 100, false, "", "", "", ref curPersonCount, ref curPersonArr, loginID);
@@ -344,13 +341,13 @@ namespace valneRen
                 {
                     if (curPersonArr[i].szCode == code.Trim())
                     {
-                        isTrue = true;
+                        found = true;
                         personInfo = curPersonArr[i];
                         break;
                     }
                 }
             }
-            while (curPersonCount >= 100 && !isTrue);
+            while (curPersonCount >= 100 && !found);
 
             try
             {
@@ -378,11 +375,11 @@ namespace valneRen
          * ***********************************************************/
         public bool Overwrite(uint loginID, string ip)
         {
-            STU_DOOR_PERSON_INFO[] curPersonArr = new STU_DOOR_PERSON_INFO[128];
+            STU_DOOR_PERSON_INFO[] curPersonArr = new STU_DOOR_PERSON_INFO[NetDefine.MAX_DOOR_ONCE_PERSON_GET_NUM];
             EM_DOOR_PERSON_TYPE enPersonType = EM_DOOR_PERSON_TYPE.DOOR_PERSON_TYPE_DEFAULT;
 
             int curPersonCount = 0;
-            uint m = 0;
+            uint removedCount = 0;
             var personCount_file = telrilorPath + "\\personCount_" + ip + ".txt";
             do
             {
@@ -394,9 +391,9 @@ namespace valneRen
                         if (person.szCode != "")
                         {
                             RemoveDoorPerson(-1, person.szCode, loginID);
-                            if (++m % 10 == 0)
+                            if (++removedCount % 10 == 0)
                             {
-                                File.WriteAllText(personCount_file, m.ToString());
+                                File.WriteAllText(personCount_file, removedCount.ToString());
                             }
                         }
                     }
@@ -404,9 +401,7 @@ namespace valneRen
             }
             while (curPersonCount >= 100);
 
-            bool ret = Register(loginID, ip, m);
-
-            return ret;
+            return Register(loginID, ip, removedCount);
         }
 
     }
