@@ -446,7 +446,7 @@ namespace sdk.cs.netmanager
         public int nBrightness;
 
         /// <summary>Time period plan schedule for intelligent infrared，reserve 7bytes.</summary>
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 7)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = NetDefine.WEEK_SECTION)]
         public STU_DAY_TIME_SECTION_SCHEDULE[] stTimeScheduleArray;
 
         /// <summary> Reserved Byte </summary>

@@ -85,7 +85,7 @@ namespace sdk.cs.netmanager
     public struct STU_DOOR_ACCESS_RECORDS_GET_OUT_PARAM
     {
         public int nRecordCount;										// 门禁记录数
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 128)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = NetDefine.MAX_DOOR_ONCE_ACCESS_RECORD_GET_NUM)]
         public STU_DOOR_ACCESS_RECORD_INFO[] stuRecordArr;       // 获取的门禁记录信息
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = 64)]
         public byte[] reserved;                                    // 保留字段
@@ -467,7 +467,7 @@ namespace sdk.cs.netmanager
     public struct STU_DOOR_CFG_CARDS_GET_OUT_PARAM
     {
         public int nCardCount;											// 门禁卡数
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 128)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = NetDefine.MAX_DOOR_ONCE_CARD_GET_NUM)]
         public STU_DOOR_CARD_INFO[] stdCardArr;                     // 获取到的门禁卡信息
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = 64)]
         public byte[] reserved;                                    // 保留字段

@@ -27,7 +27,7 @@ namespace sdk.cs.netmanager
         public UInt32 nGroupID;                                       //分组ID
         public STU_EVENT_HANDLER stEventHandler;                   //事件处理结构体
         public STU_EVENT_HANDLER stEventHandlerNoPass;             //禁止通行触发的事件处理
-        [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst = 7)]
+        [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst = NetDefine.WEEK_SECTION)]
         public STU_DAY_TIME_SECTION_SCHEDULE[] stTimeScheduleArray;      //总开关时间片段
         public bool bHolidayEnable;             //从开关，是否允许识别放行，不放行，开锁,节假日
         public STU_DAY_TIME_SECTION_SCHEDULE stHolidaySchedule;          //节假日处理

@@ -47,7 +47,7 @@ namespace sdk.cs.netmanager
         /// <summary>
         /// 全部网卡的信息
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 8)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = NetDefine.MAX_NETCARD_NUM)]
         public STU_CFG_ONE_NETCARD[] stuNetCardsInfo;
         /// <summary>
         /// 保留字段

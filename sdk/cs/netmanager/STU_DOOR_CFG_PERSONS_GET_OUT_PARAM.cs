@@ -16,7 +16,7 @@ namespace sdk.cs.netmanager
         /// <summary>
         /// 记录数组
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst= 128)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst= NetDefine.MAX_DOOR_ONCE_PERSON_GET_NUM)]
         public STU_DOOR_PERSON_INFO[] stuPersonArr; 
 
         /// <summary>

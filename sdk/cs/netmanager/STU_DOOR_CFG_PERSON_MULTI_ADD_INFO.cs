@@ -26,7 +26,7 @@ namespace sdk.cs.netmanager
         /// <summary>
         /// 卡片信息
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 3)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = NetDefine.MAX_DOOR_MULTI_ADD_CARD_NUM)]
         public STU_DOOR_CARD_INFO[]  stCardInfos;
     }
 

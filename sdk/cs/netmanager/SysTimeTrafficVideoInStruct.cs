@@ -696,11 +696,11 @@ namespace sdk.cs.netmanager
 
     public struct STU_WEEK_TIME_SECTION_SCHEDULE
     {
-       [MarshalAs(UnmanagedType.ByValArray, SizeConst = 7)]
+       [MarshalAs(UnmanagedType.ByValArray, SizeConst = NetDefine.WEEK_SECTION)]
         public STU_DAY_TIME_SECTION_SCHEDULE[] stuTimeSection;
     };
 
-    public struct TU_CAPS_VIDEOIN_DENOISE
+    public struct STU_CAPS_VIDEOIN_DENOISE
     {
         public uint uSourceMask;    // 是否支持不同检测源的算法类型，见SourceMask条目
     };
