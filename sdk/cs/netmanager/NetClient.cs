@@ -38,7 +38,7 @@ namespace sdk.cs.netmanager
 
         // 分离模式下的自动重连设置接口
         [DllImport(dll_name, EntryPoint = "Net_OpenReconnect")]
-        public static extern bool Net_OpenReconnect(uint lLoginID, fDevReconnectCallBack cbReconn, IntPtr dwUser, int nReconnectPeriod = (20), int nReconnectTimes = (25));
+        public static extern bool Net_OpenReconnect(uint lLoginID, fDevReconnectCallBack cbReconn, IntPtr dwUser, int nReconnectPeriod = 20, int nReconnectTimes = 25);
 
         // 设置自动重连回调通知接口
         [DllImport(dll_name, EntryPoint = "Net_SetReconnectCallBack")]
@@ -98,7 +98,7 @@ namespace sdk.cs.netmanager
 
         // 新版的实时预览
         [DllImport(dll_name, EntryPoint = "Net_StartRealPlay")]
-        public static extern uint Net_StartRealPlay(uint loginID, int channel, IntPtr hWnd, EM_REALPLAY_STREAM_TYPE type, fRealplayDataCallBackEx fRealDataCB, fRealPlayDisConnectCallBack fRealPlayDisconnCB, IntPtr user, uint waitTime = (10000));
+        public static extern uint Net_StartRealPlay(uint loginID, int channel, IntPtr hWnd, EM_REALPLAY_STREAM_TYPE type, fRealplayDataCallBackEx fRealDataCB, fRealPlayDisConnectCallBack fRealPlayDisconnCB, IntPtr user, uint waitTime = 10000);
 
         // 获取预览状态
         [DllImport(dll_name, EntryPoint = "Net_GetRealPlayHandleStatus")]
@@ -110,7 +110,7 @@ namespace sdk.cs.netmanager
 
         // 开启对讲
         [DllImport(dll_name, EntryPoint = "Net_StartTalkBack")]
-        public static extern uint Net_StartTalkBack(uint loginID, int channel, EM_REALAUDIO_STREAM_TYPE type, fTalkBackDataCallBack realDataCB, IntPtr user, uint waitTime = (5000), int volLevel = (0));
+        public static extern uint Net_StartTalkBack(uint loginID, int channel, EM_REALAUDIO_STREAM_TYPE type, fTalkBackDataCallBack realDataCB, IntPtr user, uint waitTime = 5000, int volLevel = 0);
 
         // 扩展对讲
         [DllImport(dll_name, EntryPoint = "Net_StartTalkBackEx")]
@@ -134,11 +134,11 @@ namespace sdk.cs.netmanager
 
         // 创建声音通道
         [DllImport(dll_name, EntryPoint = "Net_CreateRealAudioChannel")]
-        public static extern uint Net_CreateRealAudioChannel(uint lLoginID, int nChannelID, EM_REALAUDIO_STREAM_TYPE rType, IntPtr pSendAudioFormat, fRealAudioDataCallBack cbRealData, IntPtr dwUser, int dwWaitTime = (5000));
+        public static extern uint Net_CreateRealAudioChannel(uint lLoginID, int nChannelID, EM_REALAUDIO_STREAM_TYPE rType, IntPtr pSendAudioFormat, fRealAudioDataCallBack cbRealData, IntPtr dwUser, int dwWaitTime = 5000);
 
         // 双工通信：创建实时声音发送通道  
         [DllImport(dll_name, EntryPoint = "Net_CreateRealAudioSendChannelOnly")]
-        public static extern uint Net_CreateRealAudioSendChannelOnly(uint lLoginID, int nChannelID, IntPtr pSendAudioFormat, int dwWaitTime = (5000));
+        public static extern uint Net_CreateRealAudioSendChannelOnly(uint lLoginID, int nChannelID, IntPtr pSendAudioFormat, int dwWaitTime = 5000);
 
         // 双工通信：发送音频数据
         [DllImport(dll_name, EntryPoint = "Net_SendRealAudioData")]
@@ -239,7 +239,7 @@ namespace sdk.cs.netmanager
 
         // 预搜索录像文件
         [DllImport(dll_name, EntryPoint = "Net_PreFindFile")]
-        public static extern uint Net_PreFindFile(uint loginID, int channel, EM_DATABASE_TYPE emDBType, IntPtr startTime, IntPtr endTime, IntPtr events, IntPtr dirs, EM_VIDEO_STREAM_TYPE emVStreamType, EM_ORDER_TYPE emOrderType = (EM_ORDER_TYPE.ORDER_TYPE_DESCENT), int nWaitTime = (5000));
+        public static extern uint Net_PreFindFile(uint loginID, int channel, EM_DATABASE_TYPE emDBType, IntPtr startTime, IntPtr endTime, IntPtr events, IntPtr dirs, EM_VIDEO_STREAM_TYPE emVStreamType, EM_ORDER_TYPE emOrderType = EM_ORDER_TYPE.ORDER_TYPE_DESCENT, int nWaitTime = 5000);
 
         // 获取录像文件数量，录像总数大于0表示成功，小于0 表示失败, 调用时机和搜索录像文件接口一致
         [DllImport(dll_name, EntryPoint = "Net_FindFileCount")]
@@ -317,15 +317,15 @@ namespace sdk.cs.netmanager
 
         // 激活设备
         [DllImport(dll_name, EntryPoint = "Net_ActivateDevice")]
-        public static extern bool Net_ActivateDevice(IntPtr activateInfo, IntPtr localIP, int waitTime = (6000));
+        public static extern bool Net_ActivateDevice(IntPtr activateInfo, IntPtr localIP, int waitTime = 6000);
 
         // 修改网络信息
         [DllImport(dll_name, EntryPoint = "Net_ModifyDevice")]
-        public static extern bool Net_ModifyDevice(IntPtr modifyInfo, IntPtr localIP, int waitTime = (6000));
+        public static extern bool Net_ModifyDevice(IntPtr modifyInfo, IntPtr localIP, int waitTime = 6000);
 
         // 设备Telnet功能配置, lpszDstIp: 目的IP地址字符串, lpszLocalIp 本地IP
         [DllImport(dll_name, EntryPoint = "Net_SetDeviceTelnet")]
-        public static extern bool Net_SetDeviceTelnet(bool bEnable, IntPtr lpszDstIp, IntPtr lpszLocalIp, int nWaitTime = (6000));
+        public static extern bool Net_SetDeviceTelnet(bool bEnable, IntPtr lpszDstIp, IntPtr lpszLocalIp, int nWaitTime = 6000);
 
         // 获取无线外置设备的信号质量参数（RSSI）
         [DllImport(dll_name, EntryPoint = "Net_GetDevice4GRSSI")]
@@ -333,52 +333,52 @@ namespace sdk.cs.netmanager
 
         // 获取设备能力描述
         [DllImport(dll_name, EntryPoint = "Net_GetDeviceCaps")]
-        public static extern bool Net_GetDeviceCaps(uint loginID, EM_DEVICE_CAPS_TYPE type, uint channel, IntPtr outBuffer, uint outBufferSize, int waitTime = (6000));
+        public static extern bool Net_GetDeviceCaps(uint loginID, EM_DEVICE_CAPS_TYPE type, uint channel, IntPtr outBuffer, uint outBufferSize, int waitTime = 6000);
 
         // 获取设备配置
         [DllImport(dll_name, EntryPoint = "Net_GetDeviceCfg")]
-        public static extern bool Net_GetDeviceCfg(uint loginID, uint command, int channel, IntPtr outBuffer, uint outBufferSize, IntPtr bytesReturned, int waitTime = (6000));
+        public static extern bool Net_GetDeviceCfg(uint loginID, uint command, int channel, IntPtr outBuffer, uint outBufferSize, IntPtr bytesReturned, int waitTime = 6000);
 
         // 设置设备配置
         [DllImport(dll_name, EntryPoint = "Net_SetDeviceCfg")]
-        public static extern bool Net_SetDeviceCfg(uint loginID, uint command, int channel, IntPtr outBuffer, uint outBufferSize, int waitTime = (6000));
+        public static extern bool Net_SetDeviceCfg(uint loginID, uint command, int channel, IntPtr outBuffer, uint outBufferSize, int waitTime = 6000);
 
         // 获取设备信息, 兼容的设备信息获取接口
         [DllImport(dll_name, EntryPoint = "Net_GetSysInfo")]
-        public static extern bool Net_GetSysInfo(uint loginId, ref STU_SYS_INFO pSysInfo, int nWaitTime = (6000));
+        public static extern bool Net_GetSysInfo(uint loginId, ref STU_SYS_INFO pSysInfo, int nWaitTime = 6000);
 
         // 指定查询类型获取设备信息, nSysInfoSize: 输出缓冲区长度, nType: 信息查询类型, 参数nType由EM_MCD_QUERY_DEVINFO_TYPE说明
         [DllImport(dll_name, EntryPoint = "Net_GetSpecifiedSysInfo")]
-        public static extern bool Net_GetSpecifiedSysInfo(uint loginId, int nType, IntPtr pSysInfo, int nSysInfoSize, int nWaitTime = (6000));
+        public static extern bool Net_GetSpecifiedSysInfo(uint loginId, int nType, IntPtr pSysInfo, int nSysInfoSize, int nWaitTime = 6000);
 
 
         // 获取序列号
         [DllImport(dll_name, EntryPoint = "Net_GetSerialNumber")]
-        public static extern bool Net_GetSerialNumber(uint loginId, StringBuilder serialNumber, int nSize, int nWaitTime = (6000));
+        public static extern bool Net_GetSerialNumber(uint loginId, StringBuilder serialNumber, int nSize, int nWaitTime = 6000);
 
         // 获取设备系统构造时间
         [DllImport(dll_name, EntryPoint = "Net_GetDeviceTime")]
-        public static extern bool Net_GetDeviceTime(uint loginId, ref STU_TIME deviceTime, int waitTime = (6000));
+        public static extern bool Net_GetDeviceTime(uint loginId, ref STU_TIME deviceTime, int waitTime = 6000);
 
         // 设置设备系统构造时间
         [DllImport(dll_name, EntryPoint = "Net_SetDeviceTime")]
-        public static extern bool Net_SetDeviceTime(uint loginId, IntPtr deviceTime, int waitTime = (5000));
+        public static extern bool Net_SetDeviceTime(uint loginId, IntPtr deviceTime, int waitTime = 5000);
 
         // 获取设备用户列表
         [DllImport(dll_name, EntryPoint = "Net_GetDeviceUser")]
-        public static extern bool Net_GetDeviceUser(uint loginId, IntPtr pUserList, int waitTime = (5000));
+        public static extern bool Net_GetDeviceUser(uint loginId, IntPtr pUserList, int waitTime = 5000);
 
         // 添加设备的用户信息
         [DllImport(dll_name, EntryPoint = "Net_AddDeviceUser")]
-        public static extern bool Net_AddDeviceUser(uint loginId, ref STU_CFG_ADD_USER user, int waitTime = (5000));
+        public static extern bool Net_AddDeviceUser(uint loginId, ref STU_CFG_ADD_USER user, int waitTime = 5000);
 
         // 删除设备的用户信息
         [DllImport(dll_name, EntryPoint = "Net_DeleteDeviceUser")]
-        public static extern bool Net_DeleteDeviceUser(uint loginId, ref STU_CFG_DELETE_USER user, int waitTime = (5000));
+        public static extern bool Net_DeleteDeviceUser(uint loginId, ref STU_CFG_DELETE_USER user, int waitTime = 5000);
 
         // 编辑设备的用户信息
         [DllImport(dll_name, EntryPoint = "Net_ModifyDeviceUser")]
-        public static extern bool Net_ModifyDeviceUser(uint loginId, ref STU_CFG_MODIFY_USER user, int waitTime = (5000));
+        public static extern bool Net_ModifyDeviceUser(uint loginId, ref STU_CFG_MODIFY_USER user, int waitTime = 5000);
 
         // 创建透明通道, 用于对串口的操作
         [DllImport(dll_name, EntryPoint = "Net_CreateTranscomChannel")]
@@ -398,7 +398,7 @@ namespace sdk.cs.netmanager
 
         // 升级接口
         [DllImport(dll_name, EntryPoint = "Net_StartUpgrade")]
-        public static extern uint Net_StartUpgrade(uint loginId, string filePath, fUpgradeCallBack cbUpgrade, IntPtr user, int waitTime = (60000));
+        public static extern uint Net_StartUpgrade(uint loginId, string filePath, fUpgradeCallBack cbUpgrade, IntPtr user, int waitTime = 60000);
 
         // 发送升级文件
         [DllImport(dll_name, EntryPoint = "Net_SendUpgrade")]
@@ -410,7 +410,7 @@ namespace sdk.cs.netmanager
 
         // 调用Net_SendUpgrade发送升级文件至设备后，调用此函数获取升级进度
         [DllImport(dll_name, EntryPoint = "Net_UpgradeProgress")]
-        public static extern bool Net_UpgradeProgress(uint logindId, ref STU_UPGRADE_PROGRESS_INFO info, int waitTime = (5000));
+        public static extern bool Net_UpgradeProgress(uint logindId, ref STU_UPGRADE_PROGRESS_INFO info, int waitTime = 5000);
 
 
         // 导入本地文件到设备
@@ -445,16 +445,16 @@ namespace sdk.cs.netmanager
 
         // 按IP搜索设备
         [DllImport(dll_name, EntryPoint = "Net_SearchDevicesByIPs")]
-        public static extern bool Net_SearchDevicesByIPs(IntPtr pIpSearchInfo, fSearchDevicesCallBack cbSearchDevices, IntPtr dwUserData, IntPtr szLocalIp, IntPtr pReserved, int nWaitTime = (10000));
+        public static extern bool Net_SearchDevicesByIPs(IntPtr pIpSearchInfo, fSearchDevicesCallBack cbSearchDevices, IntPtr dwUserData, IntPtr szLocalIp, IntPtr pReserved, int nWaitTime = 10000);
 
         ///// 抓图
         // 抓图接口
         [DllImport(dll_name, EntryPoint = "Net_ManualSnap")]
-        public static extern bool Net_ManualSnap(uint lLoginID, int nChannelID, IntPtr pReserved, int nWaitTime = (5000));
+        public static extern bool Net_ManualSnap(uint lLoginID, int nChannelID, IntPtr pReserved, int nWaitTime = 5000);
 
         // 扩展抓图, GB28181协议
         [DllImport(dll_name, EntryPoint = "Net_ManualSnapEx")]
-        public static extern bool Net_ManualSnapEx(uint lLoginID, int nChannelID, IntPtr pstInParam, IntPtr pReserved, int nWaitTime = (5000));
+        public static extern bool Net_ManualSnapEx(uint lLoginID, int nChannelID, IntPtr pstInParam, IntPtr pReserved, int nWaitTime = 5000);
 
         ///// 实时智能订阅图片
         // 实时智能订阅图片
@@ -488,7 +488,7 @@ namespace sdk.cs.netmanager
         ///设备推送图片
         // 启动TCP/ TLS  接收设备端主动推送图片数据
         [DllImport(dll_name, EntryPoint = "Net_StartRecvNetPicStream")]
-        public static extern bool Net_StartRecvNetPicStream(uint lLoginID, IntPtr pstNetPicParam, int nParamSize, ref uint pRecvHandle, bool bLoadSingle = (false));
+        public static extern bool Net_StartRecvNetPicStream(uint lLoginID, IntPtr pstNetPicParam, int nParamSize, ref uint pRecvHandle, bool bLoadSingle = false);
 
         // 停止TCP/ TLS  接收设备端主动推送图片数据
         [DllImport(dll_name, EntryPoint = "Net_StopRecvNetPicStream")]
@@ -496,7 +496,7 @@ namespace sdk.cs.netmanager
 
         // 启动云服务器推送方式, 主动接收设备端主动推送图片数据
         [DllImport(dll_name, EntryPoint = "Net_StartRecvNetPicStreamByCloud")]
-        public static extern bool Net_StartRecvNetPicStreamByCloud(uint lLoginID, IntPtr pstNetPicParam, int nParamSize, ref uint pRecvHandle, bool bLoadSingle = (false));
+        public static extern bool Net_StartRecvNetPicStreamByCloud(uint lLoginID, IntPtr pstNetPicParam, int nParamSize, ref uint pRecvHandle, bool bLoadSingle = false);
 
         // 取消云服务器推送方式, 主动接收设备端主动推送图片数据
         [DllImport(dll_name, EntryPoint = "Net_StopRecvNetPicStreamByCloud")]
@@ -516,19 +516,19 @@ namespace sdk.cs.netmanager
 
         // 下载多个录像文件
         [DllImport(dll_name, EntryPoint = "Net_DownLoadMultiFile")]
-        public static extern bool Net_DownLoadMultiFile(uint loginID, IntPtr inParam, IntPtr outParam, int waitTime = (5000));
+        public static extern bool Net_DownLoadMultiFile(uint loginID, IntPtr inParam, IntPtr outParam, int waitTime = 5000);
 
         // 按时间下载多个录像文件
         [DllImport(dll_name, EntryPoint = "Net_DownLoadMultiFileByTime")]
-        public static extern bool Net_DownLoadMultiFileByTime(uint lLoginID, IntPtr pstInParam, IntPtr pstOutParam, int waittime = (5000));
+        public static extern bool Net_DownLoadMultiFileByTime(uint lLoginID, IntPtr pstInParam, IntPtr pstOutParam, int waittime = 5000);
 
         // 扩展下载多个录像文件
         [DllImport(dll_name, EntryPoint = "Net_DownLoadMultiFileEx")]
-        public static extern bool Net_DownLoadMultiFileEx(uint lLoginID, IntPtr pstInParam, IntPtr pstOutParam, int waittime = (5000));
+        public static extern bool Net_DownLoadMultiFileEx(uint lLoginID, IntPtr pstInParam, IntPtr pstOutParam, int waittime = 5000);
 
         // 扩展按时间下载多个录像文件
         [DllImport(dll_name, EntryPoint = "Net_DownLoadMultiFileByTimeEx")]
-        public static extern bool Net_DownLoadMultiFileByTimeEx(uint lLoginID, IntPtr pstInParam, IntPtr pstOutParam, int waittime = (5000));
+        public static extern bool Net_DownLoadMultiFileByTimeEx(uint lLoginID, IntPtr pstInParam, IntPtr pstOutParam, int waittime = 5000);
 
         // 停止下载
         [DllImport(dll_name, EntryPoint = "Net_StopLoadMultiFile")]
@@ -537,7 +537,7 @@ namespace sdk.cs.netmanager
 
         // 根据条件查询文件信息的数量
         [DllImport(dll_name, EntryPoint = "Net_PreFindFileInfo")]
-        public static extern bool Net_PreFindFileInfo(uint lLoginID, IntPtr pInParam, IntPtr pOutParam, int nWaitTime = (5000));
+        public static extern bool Net_PreFindFileInfo(uint lLoginID, IntPtr pInParam, IntPtr pOutParam, int nWaitTime = 5000);
 
         // 根据搜索条件获取文件列表
         [DllImport(dll_name, EntryPoint = "Net_GetFileList")]
@@ -546,23 +546,23 @@ namespace sdk.cs.netmanager
 
         // 下载文件, 下载指定类型的文件
         [DllImport(dll_name, EntryPoint = "Net_DownloadFile")]
-        public static extern bool Net_DownloadFile(uint lLoginID, IntPtr pstInParam, int waittime = (5000));
+        public static extern bool Net_DownloadFile(uint lLoginID, IntPtr pstInParam, int waittime = 5000);
 
 
         // 上传签名文件
         [DllImport(dll_name, EntryPoint = "Net_UploadFile")]
-        public static extern bool Net_UploadFile(uint lLoginID, IntPtr pstInParam, int waittime = (5000));
+        public static extern bool Net_UploadFile(uint lLoginID, IntPtr pstInParam, int waittime = 5000);
 
 
         // 清除特定类型的文件
         [DllImport(dll_name, EntryPoint = "Net_RemoveFile")]
-        public static extern bool Net_RemoveFile(uint lLoginID, IntPtr pstInParam, int waittime = (5000));
+        public static extern bool Net_RemoveFile(uint lLoginID, IntPtr pstInParam, int waittime = 5000);
 
 
         //查询模式
         // 开启录入模式0
         [DllImport(dll_name, EntryPoint = "Net_SetEnterFaceMode")]
-        public static extern bool Net_SetEnterFaceMode(uint lLoginID, bool bEnalbe, int nTime = (30));
+        public static extern bool Net_SetEnterFaceMode(uint lLoginID, bool bEnalbe, int nTime = 30);
 
         // 触发产生人脸图片
         [DllImport(dll_name, EntryPoint = "Net_GetEnterFaceImage")]
@@ -572,7 +572,7 @@ namespace sdk.cs.netmanager
         ///// 通用rpc透传
         // 通用rpc json数据透传
         [DllImport(dll_name, EntryPoint = "Net_TransJsonByRpc")]
-        public static extern bool Net_TransJsonByRpc(uint loginId, IntPtr inBuffer, uint inBufSize, IntPtr outBuffer, uint outBufSize, IntPtr reserved, int waitTime = (6000));
+        public static extern bool Net_TransJsonByRpc(uint loginId, IntPtr inBuffer, uint inBufSize, IntPtr outBuffer, uint outBufSize, IntPtr reserved, int waitTime = 6000);
 
 
         // 通用rpc data数据透传
@@ -823,11 +823,11 @@ namespace sdk.cs.netmanager
 
         // 开启对设备报警信息的主动获取, 返回订阅句柄
         [DllImport(dll_name, EntryPoint = "Net_StartEventSubscribe")]
-        public static extern uint Net_StartEventSubscribe(uint loginID, fAlarmInfoCallBack cbAlarmInfo, IntPtr dwUser, uint dwWaitTime = (3000));
+        public static extern uint Net_StartEventSubscribe(uint loginID, fAlarmInfoCallBack cbAlarmInfo, IntPtr dwUser, uint dwWaitTime = 3000);
 
         // 订阅报警事件
         [DllImport(dll_name, EntryPoint = "Net_EventSubscribe")]
-        public static extern bool Net_EventSubscribe(uint lAlarmHandle, int nChannelID, int nType, uint dwWaitTime = (3000));
+        public static extern bool Net_EventSubscribe(uint lAlarmHandle, int nChannelID, int nType, uint dwWaitTime = 3000);
 
         // 取消订阅报警事件
         [DllImport(dll_name, EntryPoint = "Net_UnEventSubscribe")]
@@ -910,7 +910,7 @@ namespace sdk.cs.netmanager
 
         // 设备证书管理
         [DllImport(dll_name, EntryPoint = "Net_LdmOperate")]
-        public static extern bool Net_LdmOperate(uint lLoginID, EM_LDM_OPT_TYPE emType, IntPtr pInparam, int nInParamSize, IntPtr pOutParam, int nOutParam, IntPtr pReserved, int nWaitTime = (15000));
+        public static extern bool Net_LdmOperate(uint lLoginID, EM_LDM_OPT_TYPE emType, IntPtr pInparam, int nInParamSize, IntPtr pOutParam, int nOutParam, IntPtr pReserved, int nWaitTime = 15000);
 
         // 网络带宽测试
         [DllImport(dll_name, EntryPoint = "Net_StartDevBandwidthTest")]
