@@ -5,7 +5,7 @@ namespace sdk.cs.playmanager
 {
     //回调定义
     public delegate void fDecodeCallBack(int port, ref STU_FRAME_DECODE_INFO decodeInfo, ref STU_FRAME_INFO_EX frameInfo);
-    public delegate void fDisplayCallBack(int port, IntPtr buffer, int size, int width, int heigth, int stamp, int type, IntPtr reserved);
+    public delegate void fDisplayCallBack(int port, IntPtr buffer, int size, int width, int height, int stamp, int type, IntPtr reserved);
     public delegate void fAudioCallBack(int port, IntPtr buffer, int size, int stamp, int type, IntPtr user);
     public delegate void fRegDrawCallBack(int port, IntPtr hDc, IntPtr user);
     public delegate void fFileEndCallBack(int port, IntPtr user);
@@ -157,7 +157,7 @@ namespace sdk.cs.playmanager
         [DllImport(dll_name, EntryPoint = "PlayMS_SetDisplayCallBack")]
         public static extern bool PlayMS_SetDisplayCallBack(int port, fDisplayCallBack cbDisplay, IntPtr user);
         [DllImport(dll_name, EntryPoint = "PlayMS_CatchPicEx")]
-        public static extern bool PlayMS_CatchPic(int port, string filename, EM_IMAGE_FORMAT_TYPE emImagefomat);
+        public static extern bool PlayMS_CatchPic(int port, string filename, EM_IMAGE_FORMAT_TYPE emImageFormat);
         [DllImport(dll_name, EntryPoint = "PlayMS_SetPlayMethod")]
         public static extern bool PlayMS_SetPlayMethod(int port, int startTime, int slowTime, int fastTime, int failedTime);
         [DllImport(dll_name, EntryPoint = "PlayMS_SetDecCBStream")]
