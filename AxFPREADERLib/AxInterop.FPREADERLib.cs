@@ -29,8 +29,7 @@ namespace AxFPREADERLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ConnectUsb", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.ConnectUsb();
-            return returnValue;
+            return this.ocx.ConnectUsb();
         }
         
         /// <summary>
@@ -40,8 +39,7 @@ namespace AxFPREADERLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DisConnectUsb", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.DisConnectUsb();
-            return returnValue;
+            return this.ocx.DisConnectUsb();
         }
         
         /// <summary>
@@ -51,8 +49,7 @@ namespace AxFPREADERLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVersion", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetVersion(ref versionindex, ref versionchar);
-            return returnValue;
+            return this.ocx.GetVersion(ref versionindex, ref versionchar);
         }
         
         /// <summary>
@@ -62,8 +59,7 @@ namespace AxFPREADERLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OnoffLED", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.OnoffLED(onoff);
-            return returnValue;
+            return this.ocx.OnoffLED(onoff);
         }
         
         /// <summary>
@@ -73,8 +69,7 @@ namespace AxFPREADERLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DetectFinger", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.DetectFinger();
-            return returnValue;
+            return this.ocx.DetectFinger();
         }
         
         /// <summary>
@@ -84,8 +79,7 @@ namespace AxFPREADERLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTemplet", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetTemplet(step);
-            return returnValue;
+            return this.ocx.GetTemplet(step);
         }
         
         /// <summary>
@@ -95,8 +89,7 @@ namespace AxFPREADERLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetImage(lPSZFileName);
-            return returnValue;
+            return this.ocx.GetImage(lPSZFileName);
         }
         
         /// <summary>
@@ -106,8 +99,7 @@ namespace AxFPREADERLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMergeChar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetMergeChar(ref dwEnrollData);
-            return returnValue;
+            return this.ocx.GetMergeChar(ref dwEnrollData);
         }
         
         /// <summary>
@@ -117,8 +109,7 @@ namespace AxFPREADERLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMergeCharWithstring", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetMergeCharWithstring(ref dwEnrollData);
-            return returnValue;
+            return this.ocx.GetMergeCharWithstring(ref dwEnrollData);
         }
         
         /// <summary>
@@ -128,8 +119,7 @@ namespace AxFPREADERLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VerifyFinger", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.VerifyFinger(ref dwEnrollData);
-            return returnValue;
+            return this.ocx.VerifyFinger(ref dwEnrollData);
         }
         
         /// <summary>
@@ -139,8 +129,7 @@ namespace AxFPREADERLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VerifyFingerWithstring", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.VerifyFingerWithstring(ref dwEnrollData);
-            return returnValue;
+            return this.ocx.VerifyFingerWithstring(ref dwEnrollData);
         }
         
         /// <summary>
@@ -150,8 +139,7 @@ namespace AxFPREADERLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MatchTwoFinger", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.MatchTwoFinger(ref dwEnrollData1, ref dwEnrollData2);
-            return returnValue;
+            return this.ocx.MatchTwoFinger(ref dwEnrollData1, ref dwEnrollData2);
         }
         
         /// <summary>
@@ -161,8 +149,7 @@ namespace AxFPREADERLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MatchTwoFingerWithstring", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.MatchTwoFingerWithstring(ref dwEnrollData1, ref dwEnrollData2);
-            return returnValue;
+            return this.ocx.MatchTwoFingerWithstring(ref dwEnrollData1, ref dwEnrollData2);
         }
         
         /// <summary>
@@ -172,8 +159,7 @@ namespace AxFPREADERLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLastError", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetLastError(ref dwErrorCode);
-            return returnValue;
+            return this.ocx.GetLastError(ref dwErrorCode);
         }
         
         /// <summary>
@@ -183,8 +169,7 @@ namespace AxFPREADERLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DetectCard", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.DetectCard(ref cardNum);
-            return returnValue;
+            return this.ocx.DetectCard(ref cardNum);
         }
         
         /// <summary>
@@ -194,8 +179,7 @@ namespace AxFPREADERLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetMonitorMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetMonitorMode(timeout);
-            return returnValue;
+            return this.ocx.SetMonitorMode(timeout);
         }
         
         /// <summary>
