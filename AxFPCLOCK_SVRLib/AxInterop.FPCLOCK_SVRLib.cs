@@ -31,8 +31,7 @@ namespace AxFPCLOCK_SVRLib
             {
                 throw new AxHost.InvalidActiveXStateException("OpenNetwork", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.OpenNetwork(anHostPort);
-            return returnValue;
+            return this.ocx.OpenNetwork(anHostPort);
         }
         
         public virtual int CloseNetwork(int anHostPort)
@@ -41,8 +40,7 @@ namespace AxFPCLOCK_SVRLib
             {
                 throw new AxHost.InvalidActiveXStateException("CloseNetwork", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.CloseNetwork(anHostPort);
-            return returnValue;
+            return this.ocx.CloseNetwork(anHostPort);
         }
         
         public virtual int SendResultandTime(int linkindex, int vnDeviceID, int vEnrollID, int vreply)
@@ -51,8 +49,7 @@ namespace AxFPCLOCK_SVRLib
             {
                 throw new AxHost.InvalidActiveXStateException("SendResultandTime", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SendResultandTime(linkindex, vnDeviceID, vEnrollID, vreply);
-            return returnValue;
+            return this.ocx.SendResultandTime(linkindex, vnDeviceID, vEnrollID, vreply);
         }
         
         public virtual bool GetLogImage(int linkindex, ref int imagelen, System.IntPtr imagebuff)
@@ -61,8 +58,7 @@ namespace AxFPCLOCK_SVRLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetLogImage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetLogImage(linkindex, ref imagelen, imagebuff);
-            return returnValue;
+            return this.ocx.GetLogImage(linkindex, ref imagelen, imagebuff);
         }
         
         public virtual bool GetLogImageCS(int linkindex, ref int imagelen, System.IntPtr imagebuff)
@@ -71,8 +67,7 @@ namespace AxFPCLOCK_SVRLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetLogImageCS", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetLogImageCS(linkindex, ref imagelen, imagebuff);
-            return returnValue;
+            return this.ocx.GetLogImageCS(linkindex, ref imagelen, imagebuff);
         }
         
         protected override void CreateSink()
