@@ -107,8 +107,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetEnrollDataWithString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetEnrollDataWithString(dwMachineNumber, dwEnrollNumber, dwEMachineNumber, dwBackupNumber, dwMachinePrivilege, ref dwEnrollData, dwPassWord);
-            return returnValue;
+            return this.ocx.SetEnrollDataWithString(dwMachineNumber, dwEnrollNumber, dwEMachineNumber, dwBackupNumber, dwMachinePrivilege, ref dwEnrollData, dwPassWord);
         }
         
 		public virtual bool SetUsbEnrollDataWithString(int dwEnrollNumber, int dwBackupNumber, int dwMachinePrivilege, ref string dwEnrollData, int dwPassWord, ref string lpszUserName)
@@ -117,8 +116,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetUsbEnrollDataWithString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetUsbEnrollDataWithString(dwEnrollNumber, dwBackupNumber, dwMachinePrivilege, ref dwEnrollData, dwPassWord, ref lpszUserName);
-            return returnValue;
+            return this.ocx.SetUsbEnrollDataWithString(dwEnrollNumber, dwBackupNumber, dwMachinePrivilege, ref dwEnrollData, dwPassWord, ref lpszUserName);
         }
         
 		public virtual bool GetUsbEnrollDataWithString(ref int dwEnrollNumber, ref int dwBackupNumber, ref int dwMachinePrivilege, ref string dwEnrollData, ref int dwPassWord, ref string lpszUserName)
@@ -127,8 +125,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetUsbEnrollDataWithString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetUsbEnrollDataWithString(ref dwEnrollNumber, ref dwBackupNumber, ref dwMachinePrivilege, ref dwEnrollData, ref dwPassWord, ref lpszUserName);
-            return returnValue;
+            return this.ocx.GetUsbEnrollDataWithString(ref dwEnrollNumber, ref dwBackupNumber, ref dwMachinePrivilege, ref dwEnrollData, ref dwPassWord, ref lpszUserName);
         }
         
 		public virtual bool GetUserNameWithString(int deviceKind, int dwMachineNumber, int dwEnrollNumber, int dwEMachineNumber, ref string lpszUserName)
@@ -137,8 +134,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetUserNameWithString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetUserNameWithString(deviceKind, dwMachineNumber, dwEnrollNumber, dwEMachineNumber, ref lpszUserName);
-            return returnValue;
+            return this.ocx.GetUserNameWithString(deviceKind, dwMachineNumber, dwEnrollNumber, dwEMachineNumber, ref lpszUserName);
         }
         
 		public virtual bool SetUserNameWithString(int deviceKind, int dwMachineNumber, int dwEnrollNumber, int dwEMachineNumber, ref string lpszUserName)
@@ -147,8 +143,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetUserNameWithString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetUserNameWithString(deviceKind, dwMachineNumber, dwEnrollNumber, dwEMachineNumber, ref lpszUserName);
-            return returnValue;
+            return this.ocx.SetUserNameWithString(deviceKind, dwMachineNumber, dwEnrollNumber, dwEMachineNumber, ref lpszUserName);
         }
         
 		public virtual bool SetTCPTimeout(int dwTimeout)
@@ -157,8 +152,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetTCPTimeout", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetTCPTimeout(dwTimeout);
-            return returnValue;
+            return this.ocx.SetTCPTimeout(dwTimeout);
         }
         
 		public virtual bool SetFlashBMP(string lPSZFileName, int index)
@@ -167,8 +161,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetFlashBMP", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetFlashBMP(lPSZFileName, index);
-            return returnValue;
+            return this.ocx.SetFlashBMP(lPSZFileName, index);
         }
         
 		public virtual bool GetHoliday(int dwMachineNumber, int dwIndex, ref object dwHolidayName, ref int nSyear, ref int nSmonth, ref int nSday, ref int nEyear, ref int nEmonth, ref int nEday, ref int accessidcount, System.IntPtr dwaccessid)
@@ -177,8 +170,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetHoliday", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetHoliday(dwMachineNumber, dwIndex, ref dwHolidayName, ref nSyear, ref nSmonth, ref nSday, ref nEyear, ref nEmonth, ref nEday, ref accessidcount, dwaccessid);
-            return returnValue;
+            return this.ocx.GetHoliday(dwMachineNumber, dwIndex, ref dwHolidayName, ref nSyear, ref nSmonth, ref nSday, ref nEyear, ref nEmonth, ref nEday, ref accessidcount, dwaccessid);
         }
         
 		public virtual bool SetHoliday(int dwMachineNumber, int dwIndex, ref object dwHolidayName, int nSyear, int nSmonth, int nSday, int nEyear, int nEmonth, int nEday, int accessidcount, System.IntPtr dwaccessid)
@@ -187,8 +179,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetHoliday", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetHoliday(dwMachineNumber, dwIndex, ref dwHolidayName, nSyear, nSmonth, nSday, nEyear, nEmonth, nEday, accessidcount, dwaccessid);
-            return returnValue;
+            return this.ocx.SetHoliday(dwMachineNumber, dwIndex, ref dwHolidayName, nSyear, nSmonth, nSday, nEyear, nEmonth, nEday, accessidcount, dwaccessid);
         }
         
 		public virtual bool DeleteHoliday(int dwMachineNumber, int dwIndex)
@@ -197,8 +188,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DeleteHoliday", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.DeleteHoliday(dwMachineNumber, dwIndex);
-            return returnValue;
+            return this.ocx.DeleteHoliday(dwMachineNumber, dwIndex);
         }
         
 		public virtual bool CleanHoliday(int dwMachineNumber)
@@ -207,8 +197,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CleanHoliday", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.CleanHoliday(dwMachineNumber);
-            return returnValue;
+            return this.ocx.CleanHoliday(dwMachineNumber);
         }
         
 		public virtual bool ReadGeneralLogDataWithTemp(int dwMachineNumber)
@@ -217,8 +206,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadGeneralLogDataWithTemp", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.ReadGeneralLogDataWithTemp(dwMachineNumber);
-            return returnValue;
+            return this.ocx.ReadGeneralLogDataWithTemp(dwMachineNumber);
         }
         
 		public virtual bool ReadAllGLogDataWithTemp(int dwMachineNumber)
@@ -227,8 +215,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadAllGLogDataWithTemp", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.ReadAllGLogDataWithTemp(dwMachineNumber);
-            return returnValue;
+            return this.ocx.ReadAllGLogDataWithTemp(dwMachineNumber);
         }
         
 		public virtual bool GetGeneralLogDataWithTemp(int dwMachineNumber, ref int dwTMachineNumber, ref int dwEnrollNumber, ref int dwEMachineNumber, ref int dwVerifyMode, ref int dwInout, ref int dwEvent, ref int dwYear, ref int dwMonth, ref int dwDay, ref int dwHour, ref int dwMinute, ref int dwSecond, ref int dwTemp)
@@ -237,8 +224,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGeneralLogDataWithTemp", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetGeneralLogDataWithTemp(dwMachineNumber, ref dwTMachineNumber, ref dwEnrollNumber, ref dwEMachineNumber, ref dwVerifyMode, ref dwInout, ref dwEvent, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute, ref dwSecond, ref dwTemp);
-            return returnValue;
+            return this.ocx.GetGeneralLogDataWithTemp(dwMachineNumber, ref dwTMachineNumber, ref dwEnrollNumber, ref dwEMachineNumber, ref dwVerifyMode, ref dwInout, ref dwEvent, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute, ref dwSecond, ref dwTemp);
         }
         
 		public virtual bool GetAllGLogDataWithTemp(int dwMachineNumber, ref int dwTMachineNumber, ref int dwEnrollNumber, ref int dwEMachineNumber, ref int dwVerifyMode, ref int dwInout, ref int dwEvent, ref int dwYear, ref int dwMonth, ref int dwDay, ref int dwHour, ref int dwMinute, ref int dwSecond, ref int dwTemp)
@@ -247,8 +233,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAllGLogDataWithTemp", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetAllGLogDataWithTemp(dwMachineNumber, ref dwTMachineNumber, ref dwEnrollNumber, ref dwEMachineNumber, ref dwVerifyMode, ref dwInout, ref dwEvent, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute, ref dwSecond, ref dwTemp);
-            return returnValue;
+            return this.ocx.GetAllGLogDataWithTemp(dwMachineNumber, ref dwTMachineNumber, ref dwEnrollNumber, ref dwEMachineNumber, ref dwVerifyMode, ref dwInout, ref dwEvent, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute, ref dwSecond, ref dwTemp);
         }
         
 		public virtual bool GetEnrollPhotoSize(int dwMachineNumber, int dwEnrollNumber, System.IntPtr dwPhotoSize)
@@ -257,8 +242,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEnrollPhotoSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetEnrollPhotoSize(dwMachineNumber, dwEnrollNumber, dwPhotoSize);
-            return returnValue;
+            return this.ocx.GetEnrollPhotoSize(dwMachineNumber, dwEnrollNumber, dwPhotoSize);
         }
         
 		public virtual bool GetEnrollPhoto(int dwMachineNumber, int dwEnrollNumber, ref int dwPhotoSize, System.IntPtr dwEnrollPhoto)
@@ -267,8 +251,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEnrollPhoto", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetEnrollPhoto(dwMachineNumber, dwEnrollNumber, ref dwPhotoSize, dwEnrollPhoto);
-            return returnValue;
+            return this.ocx.GetEnrollPhoto(dwMachineNumber, dwEnrollNumber, ref dwPhotoSize, dwEnrollPhoto);
         }
         
 		public virtual bool SetEnrollPhoto(int dwMachineNumber, int dwEnrollNumber, int dwPhotoSize, System.IntPtr dwEnrollPhoto)
@@ -277,8 +260,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetEnrollPhoto", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetEnrollPhoto(dwMachineNumber, dwEnrollNumber, dwPhotoSize, dwEnrollPhoto);
-            return returnValue;
+            return this.ocx.SetEnrollPhoto(dwMachineNumber, dwEnrollNumber, dwPhotoSize, dwEnrollPhoto);
         }
         
 		public virtual bool GetEnrollPhotoCS(int dwMachineNumber, int dwEnrollNumber, ref int dwPhotoSize, System.IntPtr dwEnrollPhoto)
@@ -287,8 +269,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEnrollPhotoCS", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetEnrollPhotoCS(dwMachineNumber, dwEnrollNumber, ref dwPhotoSize, dwEnrollPhoto);
-            return returnValue;
+            return this.ocx.GetEnrollPhotoCS(dwMachineNumber, dwEnrollNumber, ref dwPhotoSize, dwEnrollPhoto);
         }
         
 		public virtual bool SetEnrollPhotoCS(int dwMachineNumber, int dwEnrollNumber, int dwPhotoSize, System.IntPtr dwEnrollPhoto)
@@ -297,8 +278,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetEnrollPhotoCS", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetEnrollPhotoCS(dwMachineNumber, dwEnrollNumber, dwPhotoSize, dwEnrollPhoto);
-            return returnValue;
+            return this.ocx.SetEnrollPhotoCS(dwMachineNumber, dwEnrollNumber, dwPhotoSize, dwEnrollPhoto);
         }
         
 		public virtual bool GetUserProfile(int deviceKind, int dwMachineNumber, int dwEnrollNumber, int dwEMachineNumber, ref object lpszUserProfile)
@@ -307,8 +287,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetUserProfile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetUserProfile(deviceKind, dwMachineNumber, dwEnrollNumber, dwEMachineNumber, ref lpszUserProfile);
-            return returnValue;
+            return this.ocx.GetUserProfile(deviceKind, dwMachineNumber, dwEnrollNumber, dwEMachineNumber, ref lpszUserProfile);
         }
         
 		public virtual bool SetUserProfile(int deviceKind, int dwMachineNumber, int dwEnrollNumber, int dwEMachineNumber, ref object lpszUserProfile)
@@ -317,8 +296,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetUserProfile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetUserProfile(deviceKind, dwMachineNumber, dwEnrollNumber, dwEMachineNumber, ref lpszUserProfile);
-            return returnValue;
+            return this.ocx.SetUserProfile(deviceKind, dwMachineNumber, dwEnrollNumber, dwEMachineNumber, ref lpszUserProfile);
         }
         
 		public virtual bool GetUserInfoLongID(int dwMachineNumber, ref object aliasid, ref object lpszUserName, ref int password, ref int card, ref int faceFlag, ref int fPFlag, ref int postID, ref int privilege, ref int enabled, ref int shiftID, ref int zoneID, ref int groupID, ref int userCtrl, ref int startTime, ref int endTime, ref int birthDay)
@@ -327,8 +305,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetUserInfoLongID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetUserInfoLongID(dwMachineNumber, ref aliasid, ref lpszUserName, ref password, ref card, ref faceFlag, ref fPFlag, ref postID, ref privilege, ref enabled, ref shiftID, ref zoneID, ref groupID, ref userCtrl, ref startTime, ref endTime, ref birthDay);
-            return returnValue;
+            return this.ocx.GetUserInfoLongID(dwMachineNumber, ref aliasid, ref lpszUserName, ref password, ref card, ref faceFlag, ref fPFlag, ref postID, ref privilege, ref enabled, ref shiftID, ref zoneID, ref groupID, ref userCtrl, ref startTime, ref endTime, ref birthDay);
         }
         
 		public virtual bool SetUserInfoLongID(int dwMachineNumber, ref object aliasid, ref object lpszUserName, int password, int card, int postID, int privilege, int enabled, int shiftID, int zoneID, int groupID, int userCtrl, int startTime, int endTime, int birthDay)
@@ -337,8 +314,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetUserInfoLongID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetUserInfoLongID(dwMachineNumber, ref aliasid, ref lpszUserName, password, card, postID, privilege, enabled, shiftID, zoneID, groupID, userCtrl, startTime, endTime, birthDay);
-            return returnValue;
+            return this.ocx.SetUserInfoLongID(dwMachineNumber, ref aliasid, ref lpszUserName, password, card, postID, privilege, enabled, shiftID, zoneID, groupID, userCtrl, startTime, endTime, birthDay);
         }
         
 		public virtual bool DeleteUserInfoLongID(int dwMachineNumber, ref object aliasid)
@@ -347,8 +323,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DeleteUserInfoLongID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.DeleteUserInfoLongID(dwMachineNumber, ref aliasid);
-            return returnValue;
+            return this.ocx.DeleteUserInfoLongID(dwMachineNumber, ref aliasid);
         }
         
 		public virtual bool GetFPDataLongID(int dwMachineNumber, ref object aliasid, int dwBackupNumber, ref object dwEnrollData)
@@ -357,8 +332,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFPDataLongID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetFPDataLongID(dwMachineNumber, ref aliasid, dwBackupNumber, ref dwEnrollData);
-            return returnValue;
+            return this.ocx.GetFPDataLongID(dwMachineNumber, ref aliasid, dwBackupNumber, ref dwEnrollData);
         }
         
 		public virtual bool SetFPDataLongID(int dwMachineNumber, ref object aliasid, int dwBackupNumber, ref object dwEnrollData)
@@ -367,8 +341,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetFPDataLongID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetFPDataLongID(dwMachineNumber, ref aliasid, dwBackupNumber, ref dwEnrollData);
-            return returnValue;
+            return this.ocx.SetFPDataLongID(dwMachineNumber, ref aliasid, dwBackupNumber, ref dwEnrollData);
         }
         
 		public virtual bool DeleteFPDataLongID(int dwMachineNumber, ref object aliasid, int dwBackupNumber)
@@ -377,8 +350,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DeleteFPDataLongID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.DeleteFPDataLongID(dwMachineNumber, ref aliasid, dwBackupNumber);
-            return returnValue;
+            return this.ocx.DeleteFPDataLongID(dwMachineNumber, ref aliasid, dwBackupNumber);
         }
         
 		public virtual bool GetEnrollPhotoLongID(int dwMachineNumber, ref object aliasid, ref int dwPhotoSize, System.IntPtr dwEnrollPhoto)
@@ -387,8 +359,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEnrollPhotoLongID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetEnrollPhotoLongID(dwMachineNumber, ref aliasid, ref dwPhotoSize, dwEnrollPhoto);
-            return returnValue;
+            return this.ocx.GetEnrollPhotoLongID(dwMachineNumber, ref aliasid, ref dwPhotoSize, dwEnrollPhoto);
         }
         
 		public virtual bool SetEnrollPhotoLongID(int dwMachineNumber, ref object aliasid, int dwPhotoSize, System.IntPtr dwEnrollPhoto)
@@ -397,8 +368,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetEnrollPhotoLongID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetEnrollPhotoLongID(dwMachineNumber, ref aliasid, dwPhotoSize, dwEnrollPhoto);
-            return returnValue;
+            return this.ocx.SetEnrollPhotoLongID(dwMachineNumber, ref aliasid, dwPhotoSize, dwEnrollPhoto);
         }
         
 		public virtual bool DeleteEnrollPhotoLongID(int dwMachineNumber, ref object aliasid)
@@ -407,8 +377,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DeleteEnrollPhotoLongID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.DeleteEnrollPhotoLongID(dwMachineNumber, ref aliasid);
-            return returnValue;
+            return this.ocx.DeleteEnrollPhotoLongID(dwMachineNumber, ref aliasid);
         }
         
 		public virtual bool GetUserProfileLongID(int dwMachineNumber, ref object aliasid, ref object lpszUserProfile)
@@ -417,8 +386,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetUserProfileLongID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetUserProfileLongID(dwMachineNumber, ref aliasid, ref lpszUserProfile);
-            return returnValue;
+            return this.ocx.GetUserProfileLongID(dwMachineNumber, ref aliasid, ref lpszUserProfile);
         }
         
 		public virtual bool SetUserProfileLongID(int dwMachineNumber, ref object aliasid, ref object lpszUserProfile)
@@ -427,8 +395,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetUserProfileLongID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetUserProfileLongID(dwMachineNumber, ref aliasid, ref lpszUserProfile);
-            return returnValue;
+            return this.ocx.SetUserProfileLongID(dwMachineNumber, ref aliasid, ref lpszUserProfile);
         }
         
 		public virtual bool ReadAllUserIDLongID(int dwMachineNumber)
@@ -437,8 +404,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadAllUserIDLongID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.ReadAllUserIDLongID(dwMachineNumber);
-            return returnValue;
+            return this.ocx.ReadAllUserIDLongID(dwMachineNumber);
         }
         
 		public virtual bool GetAllUserIDLongID(int dwMachineNumber, ref object aliasid, ref int dwBackupNumber, ref int dwMachinePrivilege, ref int dwEnable)
@@ -447,8 +413,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAllUserIDLongID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetAllUserIDLongID(dwMachineNumber, ref aliasid, ref dwBackupNumber, ref dwMachinePrivilege, ref dwEnable);
-            return returnValue;
+            return this.ocx.GetAllUserIDLongID(dwMachineNumber, ref aliasid, ref dwBackupNumber, ref dwMachinePrivilege, ref dwEnable);
         }
         
 		public virtual bool ReadGLogDataLongID(int dwMachineNumber, int isnew)
@@ -457,8 +422,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadGLogDataLongID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.ReadGLogDataLongID(dwMachineNumber, isnew);
-            return returnValue;
+            return this.ocx.ReadGLogDataLongID(dwMachineNumber, isnew);
         }
         
 		public virtual bool GetGLogDataLongID(int dwMachineNumber, ref object aliasid, ref int dwVerifyMode, ref int dwInout, ref int dwEvent, ref int dwYear, ref int dwMonth, ref int dwDay, ref int dwHour, ref int dwMinute, ref int dwSecond)
@@ -467,8 +431,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGLogDataLongID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetGLogDataLongID(dwMachineNumber, ref aliasid, ref dwVerifyMode, ref dwInout, ref dwEvent, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute, ref dwSecond);
-            return returnValue;
+            return this.ocx.GetGLogDataLongID(dwMachineNumber, ref aliasid, ref dwVerifyMode, ref dwInout, ref dwEvent, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute, ref dwSecond);
         }
         
 		public virtual bool AddUser(int dwMachineNumber, ref object aliasid, int dwBackupNumber, int dwMachinePrivilege, ref object lpszUserName)
@@ -477,8 +440,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddUser", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.AddUser(dwMachineNumber, ref aliasid, dwBackupNumber, dwMachinePrivilege, ref lpszUserName);
-            return returnValue;
+            return this.ocx.AddUser(dwMachineNumber, ref aliasid, dwBackupNumber, dwMachinePrivilege, ref lpszUserName);
         }
         
 		public virtual bool GetEnrollPhotoCSLongID(int dwMachineNumber, ref object aliasid, ref int dwPhotoSize, System.IntPtr dwEnrollPhoto)
@@ -487,8 +449,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEnrollPhotoCSLongID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetEnrollPhotoCSLongID(dwMachineNumber, ref aliasid, ref dwPhotoSize, dwEnrollPhoto);
-            return returnValue;
+            return this.ocx.GetEnrollPhotoCSLongID(dwMachineNumber, ref aliasid, ref dwPhotoSize, dwEnrollPhoto);
         }
         
 		public virtual bool SetEnrollPhotoCSLongID(int dwMachineNumber, ref object aliasid, int dwPhotoSize, System.IntPtr dwEnrollPhoto)
@@ -497,8 +458,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetEnrollPhotoCSLongID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetEnrollPhotoCSLongID(dwMachineNumber, ref aliasid, dwPhotoSize, dwEnrollPhoto);
-            return returnValue;
+            return this.ocx.SetEnrollPhotoCSLongID(dwMachineNumber, ref aliasid, dwPhotoSize, dwEnrollPhoto);
         }
         
 		public virtual bool GetUserCtrlAI(int dwMachineNumber, int dwEnrollNumber, ref int dwWeekTimeID, ref int dwGroupID, ref int dwVerifyMode, ref int nSyear, ref int nSmonth, ref int nSday, ref int nSHour, ref int nSMinute, ref int nEyear, ref int nEmonth, ref int nEday, ref int nEHour, ref int nEMinute)
@@ -507,8 +467,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetUserCtrlAI", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetUserCtrlAI(dwMachineNumber, dwEnrollNumber, ref dwWeekTimeID, ref dwGroupID, ref dwVerifyMode, ref nSyear, ref nSmonth, ref nSday, ref nSHour, ref nSMinute, ref nEyear, ref nEmonth, ref nEday, ref nEHour, ref nEMinute);
-            return returnValue;
+            return this.ocx.GetUserCtrlAI(dwMachineNumber, dwEnrollNumber, ref dwWeekTimeID, ref dwGroupID, ref dwVerifyMode, ref nSyear, ref nSmonth, ref nSday, ref nSHour, ref nSMinute, ref nEyear, ref nEmonth, ref nEday, ref nEHour, ref nEMinute);
         }
         
 		public virtual bool SetUserCtrlAI(int dwMachineNumber, int dwEnrollNumber, int dwWeekTimeID, int dwGroupID, int dwVerifyMode, int nSyear, int nSmonth, int nSHour, int nSMinute, int nSday, int nEyear, int nEmonth, int nEday, int nEHour, int nEMinute)
@@ -517,8 +476,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetUserCtrlAI", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetUserCtrlAI(dwMachineNumber, dwEnrollNumber, dwWeekTimeID, dwGroupID, dwVerifyMode, nSyear, nSmonth, nSHour, nSMinute, nSday, nEyear, nEmonth, nEday, nEHour, nEMinute);
-            return returnValue;
+            return this.ocx.SetUserCtrlAI(dwMachineNumber, dwEnrollNumber, dwWeekTimeID, dwGroupID, dwVerifyMode, nSyear, nSmonth, nSHour, nSMinute, nSday, nEyear, nEmonth, nEday, nEHour, nEMinute);
         }
         
 		public virtual void AboutBox()
@@ -536,8 +494,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEnrollData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetEnrollData(dwMachineNumber, dwEnrollNumber, dwEMachineNumber, dwBackupNumber, ref dwMachinePrivilege, ref dwEnrollData, ref dwPassWord);
-            return returnValue;
+            return this.ocx.GetEnrollData(dwMachineNumber, dwEnrollNumber, dwEMachineNumber, dwBackupNumber, ref dwMachinePrivilege, ref dwEnrollData, ref dwPassWord);
         }
         
 		public virtual bool SetEnrollData(int dwMachineNumber, int dwEnrollNumber, int dwEMachineNumber, int dwBackupNumber, int dwMachinePrivilege, ref object dwEnrollData, int dwPassWord)
@@ -546,8 +503,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetEnrollData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetEnrollData(dwMachineNumber, dwEnrollNumber, dwEMachineNumber, dwBackupNumber, dwMachinePrivilege, ref dwEnrollData, dwPassWord);
-            return returnValue;
+            return this.ocx.SetEnrollData(dwMachineNumber, dwEnrollNumber, dwEMachineNumber, dwBackupNumber, dwMachinePrivilege, ref dwEnrollData, dwPassWord);
         }
         
 		public virtual bool DeleteEnrollData(int dwMachineNumber, int dwEnrollNumber, int dwEMachineNumber, int dwBackupNumber)
@@ -556,8 +512,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DeleteEnrollData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.DeleteEnrollData(dwMachineNumber, dwEnrollNumber, dwEMachineNumber, dwBackupNumber);
-            return returnValue;
+            return this.ocx.DeleteEnrollData(dwMachineNumber, dwEnrollNumber, dwEMachineNumber, dwBackupNumber);
         }
         
 		public virtual bool ReadSuperLogData(int dwMachineNumber)
@@ -566,8 +521,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadSuperLogData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.ReadSuperLogData(dwMachineNumber);
-            return returnValue;
+            return this.ocx.ReadSuperLogData(dwMachineNumber);
         }
         
 		public virtual bool GetSuperLogData(int dwMachineNumber, ref int dwTMachineNumber, ref int dwSEnrollNumber, ref int dwSMachineNumber, ref int dwGEnrollNumber, ref int dwGMachineNumber, ref int dwManipulation, ref int dwBackupNumber, ref int dwYear, ref int dwMonth, ref int dwDay, ref int dwHour, ref int dwMinute)
@@ -576,8 +530,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSuperLogData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetSuperLogData(dwMachineNumber, ref dwTMachineNumber, ref dwSEnrollNumber, ref dwSMachineNumber, ref dwGEnrollNumber, ref dwGMachineNumber, ref dwManipulation, ref dwBackupNumber, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute);
-            return returnValue;
+            return this.ocx.GetSuperLogData(dwMachineNumber, ref dwTMachineNumber, ref dwSEnrollNumber, ref dwSMachineNumber, ref dwGEnrollNumber, ref dwGMachineNumber, ref dwManipulation, ref dwBackupNumber, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute);
         }
         
 		public virtual bool ReadGeneralLogData(int dwMachineNumber)
@@ -586,8 +539,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadGeneralLogData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.ReadGeneralLogData(dwMachineNumber);
-            return returnValue;
+            return this.ocx.ReadGeneralLogData(dwMachineNumber);
         }
         
 		public virtual bool GetGeneralLogData(int dwMachineNumber, ref int dwTMachineNumber, ref int dwEnrollNumber, ref int dwEMachineNumber, ref int dwVerifyMode, ref int dwYear, ref int dwMonth, ref int dwDay, ref int dwHour, ref int dwMinute)
@@ -596,8 +548,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGeneralLogData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetGeneralLogData(dwMachineNumber, ref dwTMachineNumber, ref dwEnrollNumber, ref dwEMachineNumber, ref dwVerifyMode, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute);
-            return returnValue;
+            return this.ocx.GetGeneralLogData(dwMachineNumber, ref dwTMachineNumber, ref dwEnrollNumber, ref dwEMachineNumber, ref dwVerifyMode, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute);
         }
         
 		public virtual bool ReadAllSLogData(int dwMachineNumber)
@@ -606,8 +557,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadAllSLogData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.ReadAllSLogData(dwMachineNumber);
-            return returnValue;
+            return this.ocx.ReadAllSLogData(dwMachineNumber);
         }
         
 		public virtual bool GetAllSLogData(int dwMachineNumber, ref int dwTMachineNumber, ref int dwSEnrollNumber, ref int dwSMachineNumber, ref int dwGEnrollNumber, ref int dwGMachineNumber, ref int dwManipulation, ref int dwBackupNumber, ref int dwYear, ref int dwMonth, ref int dwDay, ref int dwHour, ref int dwMinute)
@@ -616,8 +566,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAllSLogData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetAllSLogData(dwMachineNumber, ref dwTMachineNumber, ref dwSEnrollNumber, ref dwSMachineNumber, ref dwGEnrollNumber, ref dwGMachineNumber, ref dwManipulation, ref dwBackupNumber, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute);
-            return returnValue;
+            return this.ocx.GetAllSLogData(dwMachineNumber, ref dwTMachineNumber, ref dwSEnrollNumber, ref dwSMachineNumber, ref dwGEnrollNumber, ref dwGMachineNumber, ref dwManipulation, ref dwBackupNumber, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute);
         }
         
 		public virtual bool ReadAllGLogData(int dwMachineNumber)
@@ -626,8 +575,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadAllGLogData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.ReadAllGLogData(dwMachineNumber);
-            return returnValue;
+            return this.ocx.ReadAllGLogData(dwMachineNumber);
         }
         
 		public virtual bool GetAllGLogData(int dwMachineNumber, ref int dwTMachineNumber, ref int dwEnrollNumber, ref int dwEMachineNumber, ref int dwVerifyMode, ref int dwYear, ref int dwMonth, ref int dwDay, ref int dwHour, ref int dwMinute)
@@ -636,8 +584,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAllGLogData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetAllGLogData(dwMachineNumber, ref dwTMachineNumber, ref dwEnrollNumber, ref dwEMachineNumber, ref dwVerifyMode, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute);
-            return returnValue;
+            return this.ocx.GetAllGLogData(dwMachineNumber, ref dwTMachineNumber, ref dwEnrollNumber, ref dwEMachineNumber, ref dwVerifyMode, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute);
         }
         
 		public virtual bool GetDeviceStatus(int dwMachineNumber, int dwStatus, ref int dwValue)
@@ -646,8 +593,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDeviceStatus", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetDeviceStatus(dwMachineNumber, dwStatus, ref dwValue);
-            return returnValue;
+            return this.ocx.GetDeviceStatus(dwMachineNumber, dwStatus, ref dwValue);
         }
         
 		public virtual bool GetDeviceInfo(int dwMachineNumber, int dwInfo, ref int dwValue)
@@ -656,8 +602,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDeviceInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetDeviceInfo(dwMachineNumber, dwInfo, ref dwValue);
-            return returnValue;
+            return this.ocx.GetDeviceInfo(dwMachineNumber, dwInfo, ref dwValue);
         }
         
 		public virtual bool SetDeviceInfo(int dwMachineNumber, int dwInfo, int dwValue)
@@ -666,8 +611,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetDeviceInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetDeviceInfo(dwMachineNumber, dwInfo, dwValue);
-            return returnValue;
+            return this.ocx.SetDeviceInfo(dwMachineNumber, dwInfo, dwValue);
         }
         
 		public virtual bool EnableDevice(int dwMachineNumber, int bFlag)
@@ -676,8 +620,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnableDevice", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.EnableDevice(dwMachineNumber, bFlag);
-            return returnValue;
+            return this.ocx.EnableDevice(dwMachineNumber, bFlag);
         }
         
 		public virtual bool EnableUser(int dwMachineNumber, int dwEnrollNumber, int dwEMachineNumber, int dwBackupNumber, int bFlag)
@@ -686,8 +629,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnableUser", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.EnableUser(dwMachineNumber, dwEnrollNumber, dwEMachineNumber, dwBackupNumber, bFlag);
-            return returnValue;
+            return this.ocx.EnableUser(dwMachineNumber, dwEnrollNumber, dwEMachineNumber, dwBackupNumber, bFlag);
         }
         
 		public virtual bool SetDeviceTime(int dwMachineNumber)
@@ -696,8 +638,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetDeviceTime", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetDeviceTime(dwMachineNumber);
-            return returnValue;
+            return this.ocx.SetDeviceTime(dwMachineNumber);
         }
         
 		public virtual bool GetDeviceTime(int dwMachineNumber, ref int dwYear, ref int dwMonth, ref int dwDay, ref int dwHour, ref int dwMinute, ref int dwDayOfWeek)
@@ -706,8 +647,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDeviceTime", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetDeviceTime(dwMachineNumber, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute, ref dwDayOfWeek);
-            return returnValue;
+            return this.ocx.GetDeviceTime(dwMachineNumber, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute, ref dwDayOfWeek);
         }
         
 		public virtual bool PowerOnAllDevice()
@@ -716,8 +656,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PowerOnAllDevice", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.PowerOnAllDevice();
-            return returnValue;
+            return this.ocx.PowerOnAllDevice();
         }
         
 		public virtual bool PowerOffDevice(int dwMachineNumber)
@@ -726,8 +665,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PowerOffDevice", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.PowerOffDevice(dwMachineNumber);
-            return returnValue;
+            return this.ocx.PowerOffDevice(dwMachineNumber);
         }
         
 		public virtual bool ModifyPrivilege(int dwMachineNumber, int dwEnrollNumber, int dwEMachineNumber, int dwBackupNumber, int dwMachinePrivilege)
@@ -736,8 +674,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ModifyPrivilege", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.ModifyPrivilege(dwMachineNumber, dwEnrollNumber, dwEMachineNumber, dwBackupNumber, dwMachinePrivilege);
-            return returnValue;
+            return this.ocx.ModifyPrivilege(dwMachineNumber, dwEnrollNumber, dwEMachineNumber, dwBackupNumber, dwMachinePrivilege);
         }
         
 		public virtual bool ReadAllUserID(int dwMachineNumber)
@@ -746,8 +683,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadAllUserID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.ReadAllUserID(dwMachineNumber);
-            return returnValue;
+            return this.ocx.ReadAllUserID(dwMachineNumber);
         }
         
 		public virtual bool GetAllUserID(int dwMachineNumber, ref int dwEnrollNumber, ref int dwEMachineNumber, ref int dwBackupNumber, ref int dwMachinePrivilege, ref int dwEnable)
@@ -756,8 +692,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAllUserID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetAllUserID(dwMachineNumber, ref dwEnrollNumber, ref dwEMachineNumber, ref dwBackupNumber, ref dwMachinePrivilege, ref dwEnable);
-            return returnValue;
+            return this.ocx.GetAllUserID(dwMachineNumber, ref dwEnrollNumber, ref dwEMachineNumber, ref dwBackupNumber, ref dwMachinePrivilege, ref dwEnable);
         }
         
 		public virtual bool GetSerialNumber(int dwMachineNumber, ref string lpszSerialNumber)
@@ -766,8 +701,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSerialNumber", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetSerialNumber(dwMachineNumber, ref lpszSerialNumber);
-            return returnValue;
+            return this.ocx.GetSerialNumber(dwMachineNumber, ref lpszSerialNumber);
         }
         
 		public virtual bool ClearKeeperData(int dwMachineNumber)
@@ -776,8 +710,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ClearKeeperData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.ClearKeeperData(dwMachineNumber);
-            return returnValue;
+            return this.ocx.ClearKeeperData(dwMachineNumber);
         }
         
 		public virtual bool GetLastError(ref int dwErrorCode)
@@ -786,8 +719,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLastError", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetLastError(ref dwErrorCode);
-            return returnValue;
+            return this.ocx.GetLastError(ref dwErrorCode);
         }
         
 		public virtual int GetBackupNumber(int dwMachineNumber)
@@ -796,8 +728,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBackupNumber", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetBackupNumber(dwMachineNumber);
-            return returnValue;
+            return this.ocx.GetBackupNumber(dwMachineNumber);
         }
         
 		public virtual bool GetProductCode(int dwMachineNumber, ref string lpszProductCode)
@@ -806,8 +737,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetProductCode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetProductCode(dwMachineNumber, ref lpszProductCode);
-            return returnValue;
+            return this.ocx.GetProductCode(dwMachineNumber, ref lpszProductCode);
         }
         
 		public virtual bool EmptyEnrollData(int dwMachineNumber)
@@ -816,8 +746,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EmptyEnrollData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.EmptyEnrollData(dwMachineNumber);
-            return returnValue;
+            return this.ocx.EmptyEnrollData(dwMachineNumber);
         }
         
 		public virtual bool EmptyGeneralLogData(int dwMachineNumber)
@@ -826,8 +755,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EmptyGeneralLogData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.EmptyGeneralLogData(dwMachineNumber);
-            return returnValue;
+            return this.ocx.EmptyGeneralLogData(dwMachineNumber);
         }
         
 		public virtual bool EmptySuperLogData(int dwMachineNumber)
@@ -836,8 +764,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EmptySuperLogData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.EmptySuperLogData(dwMachineNumber);
-            return returnValue;
+            return this.ocx.EmptySuperLogData(dwMachineNumber);
         }
         
 		public virtual bool GetUserName(int deviceKind, int dwMachineNumber, int dwEnrollNumber, int dwEMachineNumber, ref object lpszUserName)
@@ -846,8 +773,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetUserName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetUserName(deviceKind, dwMachineNumber, dwEnrollNumber, dwEMachineNumber, ref lpszUserName);
-            return returnValue;
+            return this.ocx.GetUserName(deviceKind, dwMachineNumber, dwEnrollNumber, dwEMachineNumber, ref lpszUserName);
         }
         
 		public virtual bool SetUserName(int deviceKind, int dwMachineNumber, int dwEnrollNumber, int dwEMachineNumber, ref object lpszUserName)
@@ -856,8 +782,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetUserName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetUserName(deviceKind, dwMachineNumber, dwEnrollNumber, dwEMachineNumber, ref lpszUserName);
-            return returnValue;
+            return this.ocx.SetUserName(deviceKind, dwMachineNumber, dwEnrollNumber, dwEMachineNumber, ref lpszUserName);
         }
         
 		public virtual bool GetCompanyName(int dwMachineNumber, ref object dwCompanyName)
@@ -866,8 +791,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCompanyName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetCompanyName(dwMachineNumber, ref dwCompanyName);
-            return returnValue;
+            return this.ocx.GetCompanyName(dwMachineNumber, ref dwCompanyName);
         }
         
 		public virtual bool SetCompanyName(int dwMachineNumber, int vKind, ref object dwCompanyName)
@@ -876,8 +800,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCompanyName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetCompanyName(dwMachineNumber, vKind, ref dwCompanyName);
-            return returnValue;
+            return this.ocx.SetCompanyName(dwMachineNumber, vKind, ref dwCompanyName);
         }
         
 		public virtual bool GetDoorStatus(int dwMachineNumber, ref int dwValue)
@@ -886,8 +809,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDoorStatus", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetDoorStatus(dwMachineNumber, ref dwValue);
-            return returnValue;
+            return this.ocx.GetDoorStatus(dwMachineNumber, ref dwValue);
         }
         
 		public virtual bool SetDoorStatus(int dwMachineNumber, int dwValue)
@@ -896,8 +818,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetDoorStatus", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetDoorStatus(dwMachineNumber, dwValue);
-            return returnValue;
+            return this.ocx.SetDoorStatus(dwMachineNumber, dwValue);
         }
         
 		public virtual bool GetBellTime(int dwMachineNumber, ref int dwValue, System.IntPtr dwBellInfo)
@@ -906,8 +827,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBellTime", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetBellTime(dwMachineNumber, ref dwValue, dwBellInfo);
-            return returnValue;
+            return this.ocx.GetBellTime(dwMachineNumber, ref dwValue, dwBellInfo);
         }
         
 		public virtual bool SetBellTime(int dwMachineNumber, int dwValue, System.IntPtr dwBellInfo)
@@ -916,8 +836,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetBellTime", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetBellTime(dwMachineNumber, dwValue, dwBellInfo);
-            return returnValue;
+            return this.ocx.SetBellTime(dwMachineNumber, dwValue, dwBellInfo);
         }
         
 		public virtual bool SetIPAddress(ref string lpszIPAddress, int dwPortNumber, int dwPassWord)
@@ -926,8 +845,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetIPAddress", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetIPAddress(ref lpszIPAddress, dwPortNumber, dwPassWord);
-            return returnValue;
+            return this.ocx.SetIPAddress(ref lpszIPAddress, dwPortNumber, dwPassWord);
         }
         
 		public virtual bool OpenCommPort(int dwMachineNumber)
@@ -936,8 +854,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenCommPort", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.OpenCommPort(dwMachineNumber);
-            return returnValue;
+            return this.ocx.OpenCommPort(dwMachineNumber);
         }
         
 		public virtual void CloseCommPort()
@@ -964,8 +881,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsAllow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.IsAllow(dwPrivilege, dwWhich);
-            return returnValue;
+            return this.ocx.IsAllow(dwPrivilege, dwWhich);
         }
         
 		public virtual bool GetModel(int dwMachineNumber, ref int dwdeviceKind, ref int dwDeviceVer)
@@ -974,8 +890,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetModel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetModel(dwMachineNumber, ref dwdeviceKind, ref dwDeviceVer);
-            return returnValue;
+            return this.ocx.GetModel(dwMachineNumber, ref dwdeviceKind, ref dwDeviceVer);
         }
         
 		public virtual void UsbEnrollDataStart()
@@ -993,8 +908,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetUsbEnrollData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetUsbEnrollData(dwEnrollNumber, dwBackupNumber, dwMachinePrivilege, ref dwEnrollData, dwPassWord, ref lpszUserName);
-            return returnValue;
+            return this.ocx.SetUsbEnrollData(dwEnrollNumber, dwBackupNumber, dwMachinePrivilege, ref dwEnrollData, dwPassWord, ref lpszUserName);
         }
         
 		public virtual bool GetUsbEnrollData(ref int dwEnrollNumber, ref int dwBackupNumber, ref int dwMachinePrivilege, ref object dwEnrollData, ref int dwPassWord, ref object lpszUserName)
@@ -1003,8 +917,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetUsbEnrollData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetUsbEnrollData(ref dwEnrollNumber, ref dwBackupNumber, ref dwMachinePrivilege, ref dwEnrollData, ref dwPassWord, ref lpszUserName);
-            return returnValue;
+            return this.ocx.GetUsbEnrollData(ref dwEnrollNumber, ref dwBackupNumber, ref dwMachinePrivilege, ref dwEnrollData, ref dwPassWord, ref lpszUserName);
         }
         
 		public virtual bool EnrollDataSaveTOFile(string lPSZFileName)
@@ -1013,8 +926,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnrollDataSaveTOFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.EnrollDataSaveTOFile(lPSZFileName);
-            return returnValue;
+            return this.ocx.EnrollDataSaveTOFile(lPSZFileName);
         }
         
 		public virtual bool EnrollDataReadFromFile(string lPSZFileName)
@@ -1023,8 +935,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnrollDataReadFromFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.EnrollDataReadFromFile(lPSZFileName);
-            return returnValue;
+            return this.ocx.EnrollDataReadFromFile(lPSZFileName);
         }
         
 		public virtual bool BenumbAllManager(int dwMachineNumber)
@@ -1033,8 +944,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("BenumbAllManager", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.BenumbAllManager(dwMachineNumber);
-            return returnValue;
+            return this.ocx.BenumbAllManager(dwMachineNumber);
         }
         
 		public virtual bool GetUserCtrl(int dwMachineNumber, int dwEnrollNumber, ref int dwWeekTimeID, ref int dwGroupID, ref int nSyear, ref int nSmonth, ref int nSday, ref int nEyear, ref int nEmonth, ref int nEday)
@@ -1043,8 +953,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetUserCtrl", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetUserCtrl(dwMachineNumber, dwEnrollNumber, ref dwWeekTimeID, ref dwGroupID, ref nSyear, ref nSmonth, ref nSday, ref nEyear, ref nEmonth, ref nEday);
-            return returnValue;
+            return this.ocx.GetUserCtrl(dwMachineNumber, dwEnrollNumber, ref dwWeekTimeID, ref dwGroupID, ref nSyear, ref nSmonth, ref nSday, ref nEyear, ref nEmonth, ref nEday);
         }
         
 		public virtual bool SetUserCtrl(int dwMachineNumber, int dwEnrollNumber, int dwWeekTimeID, int dwGroupID, int nSyear, int nSmonth, int nSday, int nEyear, int nEmonth, int nEday)
@@ -1053,8 +962,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetUserCtrl", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetUserCtrl(dwMachineNumber, dwEnrollNumber, dwWeekTimeID, dwGroupID, nSyear, nSmonth, nSday, nEyear, nEmonth, nEday);
-            return returnValue;
+            return this.ocx.SetUserCtrl(dwMachineNumber, dwEnrollNumber, dwWeekTimeID, dwGroupID, nSyear, nSmonth, nSday, nEyear, nEmonth, nEday);
         }
         
 		public virtual bool DeleteUserCtrl(int dwMachineNumber, int dwEnrollNumber)
@@ -1063,8 +971,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DeleteUserCtrl", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.DeleteUserCtrl(dwMachineNumber, dwEnrollNumber);
-            return returnValue;
+            return this.ocx.DeleteUserCtrl(dwMachineNumber, dwEnrollNumber);
         }
         
 		public virtual bool ClearUserCtrl(int dwMachineNumber)
@@ -1073,8 +980,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ClearUserCtrl", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.ClearUserCtrl(dwMachineNumber);
-            return returnValue;
+            return this.ocx.ClearUserCtrl(dwMachineNumber);
         }
         
 		public virtual bool GetWeekPassTime(int dwMachineNumber, int dwIndex, System.IntPtr dwTimeInfo)
@@ -1083,8 +989,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetWeekPassTime", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetWeekPassTime(dwMachineNumber, dwIndex, dwTimeInfo);
-            return returnValue;
+            return this.ocx.GetWeekPassTime(dwMachineNumber, dwIndex, dwTimeInfo);
         }
         
 		public virtual bool SetWeekPassTime(int dwMachineNumber, int dwIndex, System.IntPtr dwTimeInfo)
@@ -1093,8 +998,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetWeekPassTime", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetWeekPassTime(dwMachineNumber, dwIndex, dwTimeInfo);
-            return returnValue;
+            return this.ocx.SetWeekPassTime(dwMachineNumber, dwIndex, dwTimeInfo);
         }
         
 		public virtual bool GetDayPassTime(int dwMachineNumber, int dwIndex, System.IntPtr dwTimeInfo)
@@ -1103,8 +1007,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDayPassTime", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetDayPassTime(dwMachineNumber, dwIndex, dwTimeInfo);
-            return returnValue;
+            return this.ocx.GetDayPassTime(dwMachineNumber, dwIndex, dwTimeInfo);
         }
         
 		public virtual bool SetDayPassTime(int dwMachineNumber, int dwIndex, System.IntPtr dwTimeInfo)
@@ -1113,8 +1016,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetDayPassTime", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetDayPassTime(dwMachineNumber, dwIndex, dwTimeInfo);
-            return returnValue;
+            return this.ocx.SetDayPassTime(dwMachineNumber, dwIndex, dwTimeInfo);
         }
         
 		public virtual bool GetLockGroup(int dwMachineNumber, int dwIndex, ref int dwGroup)
@@ -1123,8 +1025,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLockGroup", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetLockGroup(dwMachineNumber, dwIndex, ref dwGroup);
-            return returnValue;
+            return this.ocx.GetLockGroup(dwMachineNumber, dwIndex, ref dwGroup);
         }
         
 		public virtual bool SetLockGroup(int dwMachineNumber, int dwIndex, int dwGroup)
@@ -1133,8 +1034,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetLockGroup", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetLockGroup(dwMachineNumber, dwIndex, dwGroup);
-            return returnValue;
+            return this.ocx.SetLockGroup(dwMachineNumber, dwIndex, dwGroup);
         }
         
 		public virtual bool SetServerPortandtick(int dwPortNumber, int timeout)
@@ -1143,8 +1043,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetServerPortandtick", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetServerPortandtick(dwPortNumber, timeout);
-            return returnValue;
+            return this.ocx.SetServerPortandtick(dwPortNumber, timeout);
         }
         
 		public virtual bool USBReadGeneralLogData(string lPSZFileName)
@@ -1153,8 +1052,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("USBReadGeneralLogData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.USBReadGeneralLogData(lPSZFileName);
-            return returnValue;
+            return this.ocx.USBReadGeneralLogData(lPSZFileName);
         }
         
 		public virtual bool USBReadSuperLogData(string lPSZFileName)
@@ -1163,8 +1061,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("USBReadSuperLogData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.USBReadSuperLogData(lPSZFileName);
-            return returnValue;
+            return this.ocx.USBReadSuperLogData(lPSZFileName);
         }
         
 		public virtual bool SetInoutchar(int dwMachineNumber, int index, ref string dwInOoutName)
@@ -1173,8 +1070,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetInoutchar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetInoutchar(dwMachineNumber, index, ref dwInOoutName);
-            return returnValue;
+            return this.ocx.SetInoutchar(dwMachineNumber, index, ref dwInOoutName);
         }
         
 		public virtual bool GetInoutchar(int dwMachineNumber, int index, ref string dwInOoutName)
@@ -1183,8 +1079,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetInoutchar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetInoutchar(dwMachineNumber, index, ref dwInOoutName);
-            return returnValue;
+            return this.ocx.GetInoutchar(dwMachineNumber, index, ref dwInOoutName);
         }
         
 		public virtual bool GetGeneralLogDataWithSecond(int dwMachineNumber, ref int dwTMachineNumber, ref int dwEnrollNumber, ref int dwEMachineNumber, ref int dwVerifyMode, ref int dwInout, ref int dwEvent, ref int dwYear, ref int dwMonth, ref int dwDay, ref int dwHour, ref int dwMinute, ref int dwSecond)
@@ -1193,8 +1088,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGeneralLogDataWithSecond", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetGeneralLogDataWithSecond(dwMachineNumber, ref dwTMachineNumber, ref dwEnrollNumber, ref dwEMachineNumber, ref dwVerifyMode, ref dwInout, ref dwEvent, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute, ref dwSecond);
-            return returnValue;
+            return this.ocx.GetGeneralLogDataWithSecond(dwMachineNumber, ref dwTMachineNumber, ref dwEnrollNumber, ref dwEMachineNumber, ref dwVerifyMode, ref dwInout, ref dwEvent, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute, ref dwSecond);
         }
         
 		public virtual bool GetAllGLogDataWithSecond(int dwMachineNumber, ref int dwTMachineNumber, ref int dwEnrollNumber, ref int dwEMachineNumber, ref int dwVerifyMode, ref int dwInout, ref int dwEvent, ref int dwYear, ref int dwMonth, ref int dwDay, ref int dwHour, ref int dwMinute, ref int dwSecond)
@@ -1203,8 +1097,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAllGLogDataWithSecond", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetAllGLogDataWithSecond(dwMachineNumber, ref dwTMachineNumber, ref dwEnrollNumber, ref dwEMachineNumber, ref dwVerifyMode, ref dwInout, ref dwEvent, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute, ref dwSecond);
-            return returnValue;
+            return this.ocx.GetAllGLogDataWithSecond(dwMachineNumber, ref dwTMachineNumber, ref dwEnrollNumber, ref dwEMachineNumber, ref dwVerifyMode, ref dwInout, ref dwEvent, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute, ref dwSecond);
         }
         
 		public virtual bool OpendoorEx(int dwMachineNumber, int door)
@@ -1213,8 +1106,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpendoorEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.OpendoorEx(dwMachineNumber, door);
-            return returnValue;
+            return this.ocx.OpendoorEx(dwMachineNumber, door);
         }
         
 		public virtual bool GetUserCtrlEx(int dwMachineNumber, int dwEnrollNumber, ref int dwWeekTimeID, ref int dwWeekTimeID2, ref int dwWeekTimeID3, ref int dwWeekTimeID4, ref int dwGroupID, ref int nSyear, ref int nSmonth, ref int nSday, ref int nEyear, ref int nEmonth, ref int nEday)
@@ -1223,8 +1115,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetUserCtrlEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetUserCtrlEx(dwMachineNumber, dwEnrollNumber, ref dwWeekTimeID, ref dwWeekTimeID2, ref dwWeekTimeID3, ref dwWeekTimeID4, ref dwGroupID, ref nSyear, ref nSmonth, ref nSday, ref nEyear, ref nEmonth, ref nEday);
-            return returnValue;
+            return this.ocx.GetUserCtrlEx(dwMachineNumber, dwEnrollNumber, ref dwWeekTimeID, ref dwWeekTimeID2, ref dwWeekTimeID3, ref dwWeekTimeID4, ref dwGroupID, ref nSyear, ref nSmonth, ref nSday, ref nEyear, ref nEmonth, ref nEday);
         }
         
 		public virtual bool SetUserCtrlEx(int dwMachineNumber, int dwEnrollNumber, int dwWeekTimeID, int dwWeekTimeID2, int dwWeekTimeID3, int dwWeekTimeID4, int dwGroupID, int nSyear, int nSmonth, int nSday, int nEyear, int nEmonth, int nEday)
@@ -1233,8 +1124,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetUserCtrlEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetUserCtrlEx(dwMachineNumber, dwEnrollNumber, dwWeekTimeID, dwWeekTimeID2, dwWeekTimeID3, dwWeekTimeID4, dwGroupID, nSyear, nSmonth, nSday, nEyear, nEmonth, nEday);
-            return returnValue;
+            return this.ocx.SetUserCtrlEx(dwMachineNumber, dwEnrollNumber, dwWeekTimeID, dwWeekTimeID2, dwWeekTimeID3, dwWeekTimeID4, dwGroupID, nSyear, nSmonth, nSday, nEyear, nEmonth, nEday);
         }
         
 		public virtual bool GetMacCode(int dwMachineNumber, ref string lpszMacCode)
@@ -1243,8 +1133,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMacCode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetMacCode(dwMachineNumber, ref lpszMacCode);
-            return returnValue;
+            return this.ocx.GetMacCode(dwMachineNumber, ref lpszMacCode);
         }
         
 		public virtual bool GetUserNameUTF8(int deviceKind, int dwMachineNumber, int dwEnrollNumber, int dwEMachineNumber, ref object lpszUserName)
@@ -1253,8 +1142,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetUserNameUTF8", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetUserNameUTF8(deviceKind, dwMachineNumber, dwEnrollNumber, dwEMachineNumber, ref lpszUserName);
-            return returnValue;
+            return this.ocx.GetUserNameUTF8(deviceKind, dwMachineNumber, dwEnrollNumber, dwEMachineNumber, ref lpszUserName);
         }
         
 		public virtual bool SetUserNameUTF8(int deviceKind, int dwMachineNumber, int dwEnrollNumber, int dwEMachineNumber, ref object lpszUserName)
@@ -1263,8 +1151,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetUserNameUTF8", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetUserNameUTF8(deviceKind, dwMachineNumber, dwEnrollNumber, dwEMachineNumber, ref lpszUserName);
-            return returnValue;
+            return this.ocx.SetUserNameUTF8(deviceKind, dwMachineNumber, dwEnrollNumber, dwEMachineNumber, ref lpszUserName);
         }
         
 		public virtual bool GetBellTimeTurkey(int dwMachineNumber, ref int dwValue, System.IntPtr dwBellInfo)
@@ -1273,8 +1160,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBellTimeTurkey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetBellTimeTurkey(dwMachineNumber, ref dwValue, dwBellInfo);
-            return returnValue;
+            return this.ocx.GetBellTimeTurkey(dwMachineNumber, ref dwValue, dwBellInfo);
         }
         
 		public virtual bool SetBellTimeTurkey(int dwMachineNumber, int dwValue, System.IntPtr dwBellInfo)
@@ -1283,8 +1169,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetBellTimeTurkey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetBellTimeTurkey(dwMachineNumber, dwValue, dwBellInfo);
-            return returnValue;
+            return this.ocx.SetBellTimeTurkey(dwMachineNumber, dwValue, dwBellInfo);
         }
         
 		public virtual bool GetEnrollDataWithString(int dwMachineNumber, int dwEnrollNumber, int dwEMachineNumber, int dwBackupNumber, ref int dwMachinePrivilege, ref string dwEnrollData, ref int dwPassWord)
@@ -1293,8 +1178,7 @@ namespace AxFP_CLOCKLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEnrollDataWithString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetEnrollDataWithString(dwMachineNumber, dwEnrollNumber, dwEMachineNumber, dwBackupNumber, ref dwMachinePrivilege, ref dwEnrollData, ref dwPassWord);
-            return returnValue;
+            return this.ocx.GetEnrollDataWithString(dwMachineNumber, dwEnrollNumber, dwEMachineNumber, dwBackupNumber, ref dwMachinePrivilege, ref dwEnrollData, ref dwPassWord);
         }
 
         protected override void CreateSink()
