@@ -139,7 +139,7 @@ namespace valneRen
 
             EM_DOOR_PERSON_TYPE enPersonType = EM_DOOR_PERSON_TYPE.DOOR_PERSON_TYPE_DEFAULT;
             STU_DOOR_PERSON_INFO personInfo = new STU_DOOR_PERSON_INFO();
-            string personCount_file = telrilorPath + "\\personCount_" + ip + ".txt";
+            string personCountPath = telrilorPath + "\\personCount_" + ip + ".txt";
             personList.ForEach((person) =>
             {
                 /*用户信息*/
@@ -176,7 +176,7 @@ namespace valneRen
                 Marshal.FreeHGlobal(faceImage.pBuffer);
                 if (++personCount % 10 == 0)
                 {
-                    File.WriteAllText(personCount_file, personCount.ToString());
+                    File.WriteAllText(personCountPath, personCount.ToString());
                 }
             });
 
@@ -222,11 +222,11 @@ namespace valneRen
          * ****************************************************/
         public bool Remove(uint loginID, string ip)
         {
-            string[] code = File.ReadAllLines(telrilorPath + "\\telrilor_selectedUser.txt"); //삭제요청자료
+            string[] codes = File.ReadAllLines(telrilorPath + "\\telrilor_selectedUser.txt"); //삭제요청자료
             bool ret = false;
-            foreach (var person_id in code)
+            foreach (var code in codes)
             {
-                ret = RemoveDoorPerson(-1, person_id.Trim(), loginID);
+                ret = RemoveDoorPerson(-1, code.Trim(), loginID);
             }
 
             return ret;
@@ -269,12 +269,12 @@ namespace valneRen
 
         public string GetImage(uint loginID)
         {
-            String[] code = File.ReadAllLines(telrilorPath + "\\telrilor_selectedUser.txt");
+            String[] codes = File.ReadAllLines(telrilorPath + "\\telrilor_selectedUser.txt");
             String path = "";
-            foreach (var person_id in code)
+            foreach (var code in codes)
             {
-                path = telrilorPath + "\\" + person_id + "_face1.jpg";
-                GetDoorPersonImage(-1, person_id.Trim(), path, loginID);
+                path = telrilorPath + "\\" + code + "_face1.jpg";
+                GetDoorPersonImage(-1, code.Trim(), path, loginID);
             }
 
             return "success";
@@ -380,7 +380,7 @@ namespace valneRen
 
             int curPersonCount = 0;
             uint removedCount = 0;
-            var personCount_file = telrilorPath + "\\personCount_" + ip + ".txt";
+            var personCountPath = telrilorPath + "\\personCount_" + ip + ".txt";
             do
             {
                 GetDoorPersons(-1, enPersonType, 0, 100, false, "", "", "", ref curPersonCount, ref curPersonArr, loginID);
@@ -393,7 +393,7 @@ namespace valneRen
                             RemoveDoorPerson(-1, person.szCode, loginID);
                             if (++removedCount % 10 == 0)
                             {
-                                File.WriteAllText(personCount_file, removedCount.ToString());
+                                File.WriteAllText(personCountPath, removedCount.ToString());
                             }
                         }
                     }
