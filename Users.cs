@@ -22,9 +22,8 @@ namespace valneRen
             stuInparam.szGroupName = groupName;
             stuInparam.szCodeLike = codeLike;
             stuInparam.szNameLike = nameLike;
-            IntPtr pInBuf = IntPtr.Zero;
             int nInBufLen = Marshal.SizeOf(typeof(STU_DOOR_CFG_PERSONS_GET_IN_PARAM));
-            pInBuf = Marshal.AllocHGlobal(nInBufLen);
+            IntPtr pInBuf = Marshal.AllocHGlobal(nInBufLen);
             Marshal.StructureToPtr(stuInparam, pInBuf, true);
 
             STU_DOOR_CFG_PERSONS_GET_OUT_PARAM stuOutparam = new STU_DOOR_CFG_PERSONS_GET_OUT_PARAM();
@@ -38,12 +37,9 @@ namespace valneRen
                 }
             }
 
-            IntPtr pOutBuf = IntPtr.Zero;
             int nOutBufLen = Marshal.SizeOf(typeof(STU_DOOR_CFG_PERSONS_GET_OUT_PARAM));
-            pOutBuf = Marshal.AllocHGlobal(nOutBufLen);
+            IntPtr pOutBuf = Marshal.AllocHGlobal(nOutBufLen);
             Marshal.StructureToPtr(stuOutparam, pOutBuf, true);
-
-            IntPtr pCallBack = new IntPtr();
 
             bool ret = NetClient.Net_DoorOperate(loginID,
                                                        channel,
@@ -52,9 +48,9 @@ namespace valneRen
                                                        nInBufLen,
                                                        pOutBuf,
                                                        nOutBufLen,
-                                                       pCallBack);
+                                                       IntPtr.Zero);
 
-            if (ret == true)
+            if (ret)
             {
                 stuOutparam = (STU_DOOR_CFG_PERSONS_GET_OUT_PARAM)Marshal.PtrToStructure(pOutBuf, typeof(STU_DOOR_CFG_PERSONS_GET_OUT_PARAM));
                 curPagePersonCount = stuOutparam.nPersonCount;
@@ -94,19 +90,15 @@ namespace valneRen
             stuInparam.stuPerson = personInfo;
             stuInparam.stuFace = face;
 
-            IntPtr pInBuf = IntPtr.Zero;
             int nInBufLen = Marshal.SizeOf(typeof(STU_DOOR_CFG_PERSON_ADD_IN_PARAM));
-            pInBuf = Marshal.AllocHGlobal(nInBufLen);
+            IntPtr pInBuf = Marshal.AllocHGlobal(nInBufLen);
             Marshal.StructureToPtr(stuInparam, pInBuf, true);
 
             STU_DOOR_CFG_PERSON_ADD_OUT_PARAM stuOutparam = new STU_DOOR_CFG_PERSON_ADD_OUT_PARAM();
 
-            IntPtr pOutBuf = IntPtr.Zero;
             int nOutBufLen = Marshal.SizeOf(typeof(STU_DOOR_CFG_PERSON_ADD_OUT_PARAM));
-            pOutBuf = Marshal.AllocHGlobal(nOutBufLen);
+            IntPtr pOutBuf = Marshal.AllocHGlobal(nOutBufLen);
             Marshal.StructureToPtr(stuOutparam, pOutBuf, true);
-
-            IntPtr pCallBack = new IntPtr();
 
             bool ret = NetClient.Net_DoorOperate(loginID,
                                                        channel,
@@ -115,7 +107,7 @@ namespace valneRen
                                                        nInBufLen,
                                                        pOutBuf,
                                                        nOutBufLen,
-                                                       pCallBack);
+                                                       IntPtr.Zero);
 
             Marshal.FreeHGlobal(pInBuf);
             Marshal.FreeHGlobal(pOutBuf);
@@ -188,19 +180,15 @@ namespace valneRen
             STU_DOOR_CFG_PERSON_REMOVE_IN_PARAM stuInparam = new STU_DOOR_CFG_PERSON_REMOVE_IN_PARAM();
             stuInparam.szCode = code;
 
-            IntPtr pInBuf = IntPtr.Zero;
             int nInBufLen = Marshal.SizeOf(typeof(STU_DOOR_CFG_PERSON_REMOVE_IN_PARAM));
-            pInBuf = Marshal.AllocHGlobal(nInBufLen);
+            IntPtr pInBuf = Marshal.AllocHGlobal(nInBufLen);
             Marshal.StructureToPtr(stuInparam, pInBuf, true);
 
             STU_DOOR_CFG_PERSON_REMOVE_OUT_PARAM stuOutparam = new STU_DOOR_CFG_PERSON_REMOVE_OUT_PARAM();
 
-            IntPtr pOutBuf = IntPtr.Zero;
             int nOutBufLen = Marshal.SizeOf(typeof(STU_DOOR_CFG_PERSON_REMOVE_OUT_PARAM));
-            pOutBuf = Marshal.AllocHGlobal(nOutBufLen);
+            IntPtr pOutBuf = Marshal.AllocHGlobal(nOutBufLen);
             Marshal.StructureToPtr(stuOutparam, pOutBuf, true);
-
-            IntPtr pCallBack = new IntPtr();
 
             bool ret = NetClient.Net_DoorOperate(loginID,
                                                        channel,
@@ -209,7 +197,7 @@ namespace valneRen
                                                        nInBufLen,
                                                        pOutBuf,
                                                        nOutBufLen,
-                                                       pCallBack);
+                                                       IntPtr.Zero);
 
             Marshal.FreeHGlobal(pInBuf);
             Marshal.FreeHGlobal(pOutBuf);
@@ -238,19 +226,15 @@ namespace valneRen
             stuInparam.szCode = code;
             stuInparam.szImagePath = imagePath;
 
-            IntPtr pInBuf = IntPtr.Zero;
             int nInBufLen = Marshal.SizeOf(typeof(STU_DOOR_CFG_PERSON_IMAGE_GET_IN_PARAM));
-            pInBuf = Marshal.AllocHGlobal(nInBufLen);
+            IntPtr pInBuf = Marshal.AllocHGlobal(nInBufLen);
             Marshal.StructureToPtr(stuInparam, pInBuf, true);
 
             STU_DOOR_CFG_PERSON_IMAGE_GET_OUT_PARAM stuOutparam = new STU_DOOR_CFG_PERSON_IMAGE_GET_OUT_PARAM();
 
-            IntPtr pOutBuf = IntPtr.Zero;
             int nOutBufLen = Marshal.SizeOf(typeof(STU_DOOR_CFG_PERSON_IMAGE_GET_OUT_PARAM));
-            pOutBuf = Marshal.AllocHGlobal(nOutBufLen);
+            IntPtr pOutBuf = Marshal.AllocHGlobal(nOutBufLen);
             Marshal.StructureToPtr(stuOutparam, pOutBuf, true);
-
-            IntPtr pCallBack = new IntPtr();
 
             bool ret = NetClient.Net_DoorOperate(loginID,
                                                        channel,
@@ -259,7 +243,7 @@ namespace valneRen
                                                        nInBufLen,
                                                        pOutBuf,
                                                        nOutBufLen,
-                                                       pCallBack);
+                                                       IntPtr.Zero);
 
             Marshal.FreeHGlobal(pInBuf);
             Marshal.FreeHGlobal(pOutBuf);
@@ -270,10 +254,9 @@ namespace valneRen
         public string GetImage(uint loginID)
         {
             String[] codes = File.ReadAllLines(telrilorPath + "\\telrilor_selectedUser.txt");
-            String path = "";
             foreach (var code in codes)
             {
-                path = telrilorPath + "\\" + code + "_face1.jpg";
+                String path = telrilorPath + "\\" + code + "_face1.jpg";
                 GetDoorPersonImage(-1, code.Trim(), path, loginID);
             }
 
@@ -286,19 +269,15 @@ namespace valneRen
             stuInparam.stuPerson = personInfo;
             stuInparam.stuFace = face;
 
-            IntPtr pInBuf = IntPtr.Zero;
             int nInBufLen = Marshal.SizeOf(typeof(STU_DOOR_CFG_PERSON_UPDATE_IN_PARAM));
-            pInBuf = Marshal.AllocHGlobal(nInBufLen);
+            IntPtr pInBuf = Marshal.AllocHGlobal(nInBufLen);
             Marshal.StructureToPtr(stuInparam, pInBuf, true);
 
             STU_DOOR_CFG_PERSON_UPDATE_OUT_PARAM stuOutparam = new STU_DOOR_CFG_PERSON_UPDATE_OUT_PARAM();
 
-            IntPtr pOutBuf = IntPtr.Zero;
             int nOutBufLen = Marshal.SizeOf(typeof(STU_DOOR_CFG_PERSON_UPDATE_OUT_PARAM));
-            pOutBuf = Marshal.AllocHGlobal(nOutBufLen);
+            IntPtr pOutBuf = Marshal.AllocHGlobal(nOutBufLen);
             Marshal.StructureToPtr(stuOutparam, pOutBuf, true);
-
-            IntPtr pCallBack = new IntPtr();
 
             bool ret = NetClient.Net_DoorOperate(loginID,
                                                        channel,
@@ -307,7 +286,7 @@ namespace valneRen
                                                        nInBufLen,
                                                        pOutBuf,
                                                        nOutBufLen,
-                                                       pCallBack);
+                                                       IntPtr.Zero);
 
             Marshal.FreeHGlobal(pInBuf);
             Marshal.FreeHGlobal(pOutBuf);
