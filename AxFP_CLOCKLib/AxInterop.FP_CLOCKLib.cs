@@ -1064,22 +1064,22 @@ namespace AxFP_CLOCKLib
             return this.ocx.USBReadSuperLogData(lPSZFileName);
         }
         
-		public virtual bool SetInoutchar(int dwMachineNumber, int index, ref string dwInOoutName)
+		public virtual bool SetInoutchar(int dwMachineNumber, int index, ref string dwInOutName)
         {
             if ((this.ocx == null))
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetInoutchar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.SetInoutchar(dwMachineNumber, index, ref dwInOoutName);
+            return this.ocx.SetInoutchar(dwMachineNumber, index, ref dwInOutName);
         }
         
-		public virtual bool GetInoutchar(int dwMachineNumber, int index, ref string dwInOoutName)
+		public virtual bool GetInoutchar(int dwMachineNumber, int index, ref string dwInOutName)
         {
             if ((this.ocx == null))
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetInoutchar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetInoutchar(dwMachineNumber, index, ref dwInOoutName);
+            return this.ocx.GetInoutchar(dwMachineNumber, index, ref dwInOutName);
         }
         
 		public virtual bool GetGeneralLogDataWithSecond(int dwMachineNumber, ref int dwTMachineNumber, ref int dwEnrollNumber, ref int dwEMachineNumber, ref int dwVerifyMode, ref int dwInout, ref int dwEvent, ref int dwYear, ref int dwMonth, ref int dwDay, ref int dwHour, ref int dwMinute, ref int dwSecond)

@@ -469,14 +469,14 @@ namespace FP_CLOCKLib
         public virtual extern bool SetInoutchar(
             int dwMachineNumber, 
             int index, 
-            [MarshalAs(UnmanagedType.BStr)] ref string dwInOoutName);
+            [MarshalAs(UnmanagedType.BStr)] ref string dwInOutName);
         
         [DispId(70)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern bool GetInoutchar(
             int dwMachineNumber, 
             int index, 
-            [MarshalAs(UnmanagedType.BStr)] ref string dwInOoutName);
+            [MarshalAs(UnmanagedType.BStr)] ref string dwInOutName);
         
         [DispId(71)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

@@ -286,11 +286,11 @@ namespace FP_CLOCKLib
     
     [DispId(69)]
     [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
-    bool SetInoutchar(int dwMachineNumber, int index, [MarshalAs(UnmanagedType.BStr)] [In] [Out] ref string dwInOoutName);
+    bool SetInoutchar(int dwMachineNumber, int index, [MarshalAs(UnmanagedType.BStr)] [In] [Out] ref string dwInOutName);
     
     [DispId(70)]
     [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
-    bool GetInoutchar(int dwMachineNumber, int index, [MarshalAs(UnmanagedType.BStr)] [In] [Out] ref string dwInOoutName);
+    bool GetInoutchar(int dwMachineNumber, int index, [MarshalAs(UnmanagedType.BStr)] [In] [Out] ref string dwInOutName);
     
     [DispId(71)]
     [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
