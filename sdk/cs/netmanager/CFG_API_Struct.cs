@@ -603,7 +603,7 @@ namespace sdk.cs.netmanager
         public uint dwSize;
 
         ///<summary> Enable </summary>
-        public bool bEnale;
+        public bool bEnable;
     }
 
     public struct STU_CFG_TEMPERATURE_MONITOR
@@ -955,7 +955,7 @@ namespace sdk.cs.netmanager
 
         ///<summary> Value[0... ] Compression : EM_CFG_IMAGE_COMPRESSION_TYPE </summary>
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = 10)]
-        public Byte[] nCompressionTypeValus;
+        public Byte[] nCompressionTypeValues;
 
         ///<summary>Reserved 6</summary>
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = 6)]
@@ -983,7 +983,7 @@ namespace sdk.cs.netmanager
 
         ///<summary>Value[0... ] Resolution:EM_CFG_IMAGE_RESOLUTION</summary>
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = 10)]
-        public Byte[] nResolutionTypeValus;
+        public Byte[] nResolutionTypeValues;
 
         ///<summary>Reserved 6</summary>
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = 6)]

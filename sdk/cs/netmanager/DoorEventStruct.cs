@@ -46,7 +46,7 @@ namespace sdk.cs.netmanager
     public struct STU_DOOR_GLOBAL_PASS_SECTION
     {
         // 时段权限类型, 参看枚举类型 EM_DOOR_ACCESS_TYPE
-        public EM_DOOR_ACCESS_TYPE emAccesType;
+        public EM_DOOR_ACCESS_TYPE emAccessType;
 
         // 时间段
         public STU_TIME_SECTION_I stuTimeSection;
@@ -81,7 +81,7 @@ namespace sdk.cs.netmanager
     public struct STU_DOOR_OPEN_ONCE_IN_PARAM
     {
         // 开锁时间，单位是毫秒
-        public uint nMillionSeconds;
+        public uint nMilliseconds;
 
         // 预留字段
         [ MarshalAs(UnmanagedType.ByValArray, SizeConst = 256)]
@@ -95,7 +95,7 @@ namespace sdk.cs.netmanager
     public struct STU_DOOR_OPEN_ONCE_IN_PARAM_EX
     {
         // 开锁时间，单位是毫秒
-        public uint nMillionSeconds;
+        public uint nMilliseconds;
 
         public int nExt;                                                 // 是否启用扩展字段, 0-不使用, 1-使用
         public IntPtr lpstExtInfo;                                       // 扩展字段信息，nExt=0则不用此参数, nExt=1则为指向STU_DOOR_OPEN_EXT_CALLER_INFO结构体的指针
@@ -209,7 +209,7 @@ namespace sdk.cs.netmanager
         public uint                                nObjectID;                                     // 当前结构体的目标标识;非法值为0
         [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 32)]
         public string                        szObjectType;                                  // 对象类型;目标分类,参考枚举类型 STU_EVENT_BODY_INFO 目标类型
-        public STU_RECT_I                    stuBoundinBox;                                 // 绝对坐标 
+        public STU_RECT_I                    stuBoundingBox;                                // 绝对坐标 
         public byte                                nClothesUpSleeve;                              // 衣服袖子；0-未知，1-长衣，2-短衣
         public byte                                nClothesUpColor;                               // 上衣颜色，参考枚举类型 CLOTHES_UP_COLOR_TYPE
         public byte                                nPaintsLen;                                    // 裤子长短,0-未知,1-长裤,2-短裤
@@ -408,7 +408,7 @@ namespace sdk.cs.netmanager
     /// </summary>
     public struct STU_EVENT_FACE_INFO
     {
-        public uint     nObjcetID;                            // 当前人脸的目标标识;用来标识当前人脸属于哪一个跟踪目标,非法值为0
+        public uint     nObjectID;                            // 当前人脸的目标标识;用来标识当前人脸属于哪一个跟踪目标,非法值为0
         [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 32)]
         public string             szObjectType;                         // 对象类型,固定为"Face":人脸
         public STU_RECT_L   stuBoundingBox;                       // 当前人脸的坐标位置
@@ -443,7 +443,7 @@ namespace sdk.cs.netmanager
     /// </summary>
     public struct STU_EVENT_FACE_INFO_EX
     {
-        public uint	 nObjcetID;							// 当前人脸的目标标识;用来标识当前人脸属于哪一个跟踪目标,非法值为0
+        public uint	 nObjectID;							// 当前人脸的目标标识;用来标识当前人脸属于哪一个跟踪目标,非法值为0
         [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 32)]
         public string		 szObjectType;						// 对象类型,固定为"Face":人脸
         public STU_RECT_I	 stuBoundingBox;					// 当前人脸的坐标位置

@@ -145,7 +145,7 @@ namespace sdk.cs.netmanager
         /// <summary>
         /// 支持的制式掩码
         /// </summary>
-        public uint uSupportedStandarsMask;
+        public uint uSupportedStandardsMask;
     }
 
     public struct STU_CFG_ENCODE_CAPS

@@ -473,7 +473,7 @@ namespace sdk.cs.netmanager
         public bool bMeetSafeLimit;                    //满足安全帽检查条件判定
         public bool bSectionConfigEnable;             //分段关联配置开关
         public STU_CFG_INTELLI_SCENE_SECTION_CONFIG_PARAM stuSectionConfig;   //分段关联配置
-        public STU_CFG_INTELLI_SCENE_DOOR_RECOGNIZE_PARAM stuDoorRecognizsParam;    //门禁场景配置
+        public STU_CFG_INTELLI_SCENE_DOOR_RECOGNIZE_PARAM stuDoorRecognizeParam;    //门禁场景配置
         [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst = 324)]
         public byte[] reserved;
     };

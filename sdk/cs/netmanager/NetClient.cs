@@ -410,7 +410,7 @@ namespace sdk.cs.netmanager
 
         // 调用Net_SendUpgrade发送升级文件至设备后，调用此函数获取升级进度
         [DllImport(dll_name, EntryPoint = "Net_UpgradeProgress")]
-        public static extern bool Net_UpgradeProgress(uint logindId, ref STU_UPGRADE_PROGRESS_INFO info, int waitTime = 5000);
+        public static extern bool Net_UpgradeProgress(uint loginId, ref STU_UPGRADE_PROGRESS_INFO info, int waitTime = 5000);
 
 
         // 导入本地文件到设备
@@ -562,7 +562,7 @@ namespace sdk.cs.netmanager
         //查询模式
         // 开启录入模式0
         [DllImport(dll_name, EntryPoint = "Net_SetEnterFaceMode")]
-        public static extern bool Net_SetEnterFaceMode(uint lLoginID, bool bEnalbe, int nTime = 30);
+        public static extern bool Net_SetEnterFaceMode(uint lLoginID, bool bEnable, int nTime = 30);
 
         // 触发产生人脸图片
         [DllImport(dll_name, EntryPoint = "Net_GetEnterFaceImage")]

@@ -1160,7 +1160,7 @@ namespace sdk.cs.netmanager
         /// <summary>
         /// 已经重连多少次
         /// </summary>
-        public int nHaveReconnTiems;
+        public int nHaveReconnTimes;
         /// <summary>
         /// 重连总次数
         /// </summary>
@@ -1172,7 +1172,7 @@ namespace sdk.cs.netmanager
         /// <summary>
         /// 操作句柄
         /// </summary>
-        public uint lOperateHande;
+        public uint lOperateHandle;
         /// <summary>
         /// 设备IP
         /// </summary>
@@ -1363,7 +1363,7 @@ namespace sdk.cs.netmanager
         /// <summary>
         /// 高
         /// </summary>
-        public short hight;
+        public short height;
     }
 
     /// <summary>

@@ -8,7 +8,7 @@ namespace sdk.cs.netmanager
     public struct STU_LDM_OPT_SUBSCRIBE_DEVICE_STATE_OUT_PARAM
     {
         public int nError;
-        public uint lHandel; // 订阅句柄
+        public uint lHandle; // 订阅句柄
 
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = 64)]
         public byte[] reserved;

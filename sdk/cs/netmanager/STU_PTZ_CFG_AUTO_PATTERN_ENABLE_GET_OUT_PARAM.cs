@@ -7,7 +7,7 @@ namespace sdk.cs.netmanager
     /// </summary>
     public struct STU_PTZ_CFG_AUTO_PATTERN_ENABLE_GET_OUT_PARAM
     {
-        public int nEanbleCount;
+        public int nEnableCount;
 
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = 32)]
         public int[] nEnableIndexArr; // 启用的自动巡航轨迹序号。如 nEanbleIndexArr[0] = 1 表示第 1 条自动巡航轨迹设置为启用。

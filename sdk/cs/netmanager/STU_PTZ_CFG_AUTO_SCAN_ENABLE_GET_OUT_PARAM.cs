@@ -7,7 +7,7 @@ namespace sdk.cs.netmanager
     /// </summary>
     public struct STU_PTZ_CFG_AUTO_SCAN_ENABLE_GET_OUT_PARAM
     {
-        public int nEanbleCount;
+        public int nEnableCount;
 
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = 32)]
         public int[] nEnableIndexArr; // 启用的自动扫描序号。如 nEanbleIndexArr[0] = 1 表示第 1 条自动扫描设置为启用。
