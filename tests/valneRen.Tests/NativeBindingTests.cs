@@ -24,7 +24,7 @@ namespace valneRen.Tests
         public void TrafficSnapScheduleMarshalsItsEightRules()
         {
             System.Type schedule = typeof(STU_CFG_TRAFFIC_SNAP_TIME_SCHEDULE);
-            Assert.Equal(Marshal.OffsetOf(schedule, "stTraffceSnapRuleCfgs").ToInt32() + 8 * Marshal.SizeOf(typeof(STU_TRAFFIC_SNAP_RULE_CFG)), Marshal.SizeOf(schedule));
+            Assert.Equal(Marshal.OffsetOf(schedule, "stTrafficSnapRuleCfgs").ToInt32() + 8 * Marshal.SizeOf(typeof(STU_TRAFFIC_SNAP_RULE_CFG)), Marshal.SizeOf(schedule));
         }
     }
 }

@@ -618,7 +618,7 @@ namespace sdk.cs.netmanager
         public STU_RECT_I stuRect;
 
         /// <summary>报警确认时间 单位为ms</summary>
-        public int iCofirmTime;
+        public int iConfirmTime;
 
         /// <summary>上传方式，EM_TEMPERATURE_UPLOAD_MODE</summary>
         public int iUploadMode;
@@ -767,7 +767,7 @@ namespace sdk.cs.netmanager
         public int nRealLaneCount;
 
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = 8)]
-        public STU_TRAFFIC_SNAP_RULE_CFG[] stTraffceSnapRuleCfgs;
+        public STU_TRAFFIC_SNAP_RULE_CFG[] stTrafficSnapRuleCfgs;
     }
 
     public struct STU_CFG_TRAFFIC_STROBOSCOPIC_LAMP_ITEM
@@ -1126,7 +1126,7 @@ namespace sdk.cs.netmanager
         public int nSaturation;
 
         /// <summary>去色噪值 [0..100] 默认值:50</summary>
-        public int nChomaSuppress; 
+        public int nChromaSuppress; 
 
         /// <summary>颜色模式, EM_COLORTYPE_BRIGHT,EM_COLORTYPE_SOFT</summary>
         public int nColortype;

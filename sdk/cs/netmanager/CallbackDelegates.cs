@@ -7,7 +7,7 @@ namespace sdk.cs.netmanager
 
 
     public delegate void fAnalyzeDataByPairCallBack(uint lAnalyzeHandle, EM_EVENT_SP_TYPE dwEventType,
-        IntPtr pstpstLoadDataPair, IntPtr dwUser, IntPtr pReserved);
+        IntPtr pstLoadDataPair, IntPtr dwUser, IntPtr pReserved);
 
     public delegate void fAnalyzeDataCallBack(uint lAnalyzeHandle, int dwEventType, IntPtr pEventInfo,
         IntPtr pBuffer, int dwBufSize, IntPtr dwUser, int nSequence, IntPtr pReserved);

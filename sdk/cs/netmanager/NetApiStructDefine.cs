@@ -53,7 +53,7 @@ namespace sdk.cs.netmanager
     /// </summary>
     public struct STU_CFG_FACE_PUSH_LIMIT
     {
-        public STU_CFG_RECOGNIZE_LIMIT stRegconizeLimit;    //识别时质量限制
+        public STU_CFG_RECOGNIZE_LIMIT stRecognizeLimit;    //识别时质量限制
         public STU_CFG_SNAPSHOT_LIMIT stSnapshotLimit;     //抓拍时质量限制
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = 2048)]
         public byte[] reserved;
@@ -388,7 +388,7 @@ namespace sdk.cs.netmanager
         public int nSnapshotIntervalCount;                                                                         //抓拍间隔总数
         [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst = 16)]
         public int[] nSnapshotInterval;                                                                           //抓拍间隔为多少个帧间隔   
-        public EM_SD_TRAFFIC_SNAPSHOT_MODE emShanpshotMode;      //触发抓拍模式    
+        public EM_SD_TRAFFIC_SNAPSHOT_MODE emSnapshotMode;      //触发抓拍模式    
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = 512)]
         public byte[] reserved;     //预留字段
     };

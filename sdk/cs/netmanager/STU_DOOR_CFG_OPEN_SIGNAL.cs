@@ -8,7 +8,7 @@ namespace sdk.cs.netmanager
         /// <summary>
         /// 0低电平有效，1高电平有效
         /// </summary>
-        public int nSingnal;
+        public int nSignal;
         /// <summary>
         /// 保留字段
         /// </summary>
