@@ -68,7 +68,7 @@ namespace sdk.cs.netmanager
     public delegate void fMsgCallBack(int lCommand, uint lLoginID, IntPtr pBuf, uint dwBufLen, IntPtr lpszIP, Int32 nPort, IntPtr dwUser);
 
     public delegate void fMultiFileDownLoadByTimePosCallBack(uint lDownLoadHandle, uint dwFileTotalCount, uint dwFileID, uint dwFileTotalSize,
-        uint dwDwonLoadSize, int nError, IntPtr dwUser, IntPtr pReserved);
+        uint dwDownLoadSize, int nError, IntPtr dwUser, IntPtr pReserved);
 
     public delegate void fMultiFileDownLoadByTimePosCallBackEx(uint lDownLoadHandle, uint dwFileTotalCount, IntPtr lpstCurFileInfo,
         int nError, IntPtr dwUser, IntPtr pReserved);
@@ -78,7 +78,7 @@ namespace sdk.cs.netmanager
     public delegate void fMultiFileDownLoadPosCallBackEx(uint lDownLoadHandle, IntPtr lpstCurFileInfo, 
         int nError, IntPtr dwUser, IntPtr pReserved);
 
-    public delegate int fNetPicStreamCallBackCV1(uint lRevcID, int lCommand, IntPtr pBuffer, int nBufLen, IntPtr pUser);
+    public delegate int fNetPicStreamCallBackCV1(uint lRecvID, int lCommand, IntPtr pBuffer, int nBufLen, IntPtr pUser);
 
     public delegate int fPlaybackDataCallBack(uint lPlaybackHandle, uint dwDataType, IntPtr pBuffer, uint dwBufSize, IntPtr dwUser);
 

@@ -106,7 +106,7 @@ namespace sdk.cs.netmanager
         public const int MAX_TRAFFIC_PLATE_BWLIST_NUM = 3;
 
         public const int MAX_CFG_SERVICE_ITEM_NUM = 8;
-        public const int MAX_TRAFFIC_BWLIST_RECODE_NUM = 128;
+        public const int MAX_TRAFFIC_BWLIST_RECORD_NUM = 128;
         public const int MAX_VIDEO_IN_TIME_SECTION_COUNT = 3;
         public const int MAX_VIDEO_IN_SETTING_TYPE_COUNT = 3;
         public const int MAX_VIDEO_IN_WHITE_BALANCE_REGION_COUNT = 10;
@@ -147,7 +147,7 @@ namespace sdk.cs.netmanager
         public const int MAX_FILE_FILTER_COUNT = 10;
 
         // /camera.attribute 无线conn 最大数目
-        public const int MAX_MOBILE_WIRELESS_PPP_CFG_COUINT = 4;
+        public const int MAX_MOBILE_WIRELESS_PPP_CFG_COUNT = 4;
         // 存储箱最大个数
         // 常规货架
         public const int MAX_GOODS_SHELVE_COUNT             = 5;
@@ -167,7 +167,7 @@ namespace sdk.cs.netmanager
         public const int COMP_ERR_CLIENT_NOT_EXIST                  = 0x00010004;
         public const int COMP_ERR_NOT_LOGIN_YET                     = 0x00010005;
         public const int COMP_ERR_TRYING_LOGIN                      = 0x00010006;
-        public const int COMP_ERR_USRNAME_NOT_VALID                 = 0x00010007;
+        public const int COMP_ERR_USERNAME_NOT_VALID                = 0x00010007;
         public const int COMP_ERR_PASSWORD_NOT_VALID                = 0x00010008;
         public const int COMP_ERR_PEER_HAS_BEEN_BLOCKED             = 0x00010009;
         public const int COMP_ERR_PEER_IN_BLACK_LIST                = 0x0001000A;
@@ -187,7 +187,7 @@ namespace sdk.cs.netmanager
         public const int COMP_ERR_NEED_MODIFY_ADMIN_PWD			    = 0x00010018;
 
         public const int _RPC_FRAME_ERR_CODE                        = 0x00020000;
-        public const int RPC_FRAME_ERR_UNKNOW_ERR                   = 0x00020000;
+        public const int RPC_FRAME_ERR_UNKNOWN_ERR                  = 0x00020000;
         public const int RPC_FRAME_ERR_PARSE_ERR                    = 0x00020001;
         public const int RRPC_FRAME_ERR_INVALID_REQUEST             = 0x00020002;
         public const int RPC_FRAME_ERR_METHOD_NOT_FOUND             = 0x00020003;
@@ -357,7 +357,7 @@ namespace sdk.cs.netmanager
         public const UInt32 NET_ERR_JSON_RESPONSE                   = 0xEC000030;      // 回应消息格式错误     
         public const UInt32 NET_ERR_VERSION_HIGHER                  = 0xEC000031;      // 版本不匹配
         public const UInt32 NET_ERR_SPARE_NO_CAPACITY               = 0xEC000032;      // 设备容灾能力不足
-        public const UInt32 NET_ERR_DISPLAY_SOURCE_OCCUPPIED        = 0xEC000033;      // 显示源被占用
+        public const UInt32 NET_ERR_DISPLAY_SOURCE_OCCUPIED         = 0xEC000033;      // 显示源被占用
         public const UInt32 NET_ERR_REAVE                           = 0xEC000034;      // 抢占解码资源  
         public const UInt32 NET_ERR_NET_FORBID                      = 0xEC000035;      // 被设备黑白名单禁止连接 
         public const UInt32 NET_ERR_OPERATE_OVERTIME                = 0xEC000036;      // 解码器操作超时
@@ -421,7 +421,7 @@ namespace sdk.cs.netmanager
         public const UInt32 NET_ERR_FACE_UNBIND                     = 0xEC000088;      // 人脸人员解绑定失败
         public const UInt32 NET_ERR_FI_UPDATE_INSTANCE_CREATE       = 0xEC000089;      // 更新人脸信息实例创建失败
         public const UInt32 NET_ERR_FI_UPDATE_INSTANCE_DELETE       = 0xEC00008A;      // 更新人脸信息实例删除失败  
-        public const UInt32 NET_ERR_FACE_FEATRUE_EXTRACT            = 0xEC00008B;      // 人脸图片提取特征失败
+        public const UInt32 NET_ERR_FACE_FEATURE_EXTRACT            = 0xEC00008B;      // 人脸图片提取特征失败
         public const UInt32 NET_ERR_FACE_FIND_HANDLE_CREATE         = 0xEC00008C;      // 人脸搜索对象创建失败
         public const UInt32 NET_ERR_FACE_FIND_HANDLE_CLOSE          = 0xEC00008D;      // 人脸搜索对象关闭失败
         public const UInt32 NET_ERR_FACE_FIND_HANDLE_DESTROY        = 0xEC00008E;      // 人脸搜索对象销毁失败
@@ -446,7 +446,7 @@ namespace sdk.cs.netmanager
         // 双向对讲相关错误码
         public const UInt32 NET_ERR_TALK_REJECT                     = 0xEC0000A0;      // 拒绝双向对讲
         public const UInt32 NET_ERR_TALK_ALREADY_OPEN               = 0xEC0000A1;      // 双向对讲已打开
-        public const UInt32 NET_ERR_TALK_RESOURCE_CONFLICIT         = 0xEC0000A2;      // 双向对讲资源冲突
+        public const UInt32 NET_ERR_TALK_RESOURCE_CONFLICT          = 0xEC0000A2;      // 双向对讲资源冲突
         public const UInt32 NET_ERR_TALK_ENCODE_NOT_SUPPORTED       = 0xEC0000A3;      // 双向对讲压缩格式不支持
         public const UInt32 NET_ERR_TALK_NO_AUTHORIZED              = 0xEC0000A4;      // 双向对讲无操作权限
         public const UInt32 NET_ERR_TALK_FAIL                       = 0xEC0000A5;      // 双向对讲失败
@@ -535,7 +535,7 @@ namespace sdk.cs.netmanager
         public const UInt32 NET_ERR_GET_SYSTIME_CFG                 = 0xEC000180;      // 获取设备时间错误
         public const UInt32 NET_ERR_GET_PREVIEW_CFG                 = 0xEC000181;      // 获取预览参数错误
         public const UInt32 NET_ERR_GET_AUTO_MAINTAIN_CFG           = 0xEC000182;      // 获取自动维护参数错误
-        public const UInt32 NET_ERR_GET_VIDEO_MTRIX_CFG             = 0xEC000183;      // 获取视频矩阵参数错误
+        public const UInt32 NET_ERR_GET_VIDEO_MATRIX_CFG            = 0xEC000183;      // 获取视频矩阵参数错误
         public const UInt32 NET_ERR_GET_COVER_CFG                   = 0xEC000184;      // 获取区域遮挡参数错误
         public const UInt32 NET_ERR_GET_WATERMARK_CFG               = 0xEC000185;      // 获取图象叠加参数错误
         public const UInt32 NET_ERR_GET_MULTICAST_CFG               = 0xEC000186;      // 获取多播组参数错误
@@ -584,7 +584,7 @@ namespace sdk.cs.netmanager
         public const UInt32 NET_ERR_SET_SYSTIME_CFG                 = 0xEC0001E9;      // 设置设备时间错误
         public const UInt32 NET_ERR_SET_PREVIEW_CFG                 = 0xEC0001EA;      // 设置预览参数错误
         public const UInt32 NET_ERR_SET_AUTO_MAINTAIN_CFG           = 0xEC0001EB;      // 设置自动维护参数错误
-        public const UInt32 NET_ERR_SET_VIDEO_MTRIX_CFG             = 0xEC0001EC;      // 设置视频矩阵参数错误
+        public const UInt32 NET_ERR_SET_VIDEO_MATRIX_CFG            = 0xEC0001EC;      // 设置视频矩阵参数错误
         public const UInt32 NET_ERR_SET_COVER_CFG                   = 0xEC0001ED;      // 设置区域遮挡参数错误
         public const UInt32 NET_ERR_SET_WATERMARK_CFG               = 0xEC0001EE;      // 设置图象叠加参数错误
         public const UInt32 NET_ERR_SET_WLAN_CFG                    = 0xEC0001EF;      // 设置无线网络信息错误
