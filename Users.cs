@@ -302,8 +302,6 @@ namespace valneRen
             STU_DOOR_PERSON_INFO[] curPersonArr = new STU_DOOR_PERSON_INFO[NetDefine.MAX_DOOR_ONCE_PERSON_GET_NUM];
             STU_DOOR_PERSON_INFO personInfo = new STU_DOOR_PERSON_INFO();
             STU_FACE_IMAGE faceImage = new STU_FACE_IMAGE();
-            faceImage.pBuffer = IntPtr.Zero;
-            faceImage.nBufSize = 0;
 
             EM_DOOR_PERSON_TYPE enPersonType = EM_DOOR_PERSON_TYPE.DOOR_PERSON_TYPE_DEFAULT;
 
