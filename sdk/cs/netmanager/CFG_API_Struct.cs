@@ -36,7 +36,7 @@ namespace sdk.cs.netmanager
         public byte bType;
         ///<summary> Reserved bytes </summary>
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = 3)]
-        public byte[] reservd;
+        public byte[] reserved;
         ///<summary> IPv4 list count </summary> 
         public uint uIPv4Count;
         ///<summary> IPv4 blacklist information and whitelist information 50</summary>
@@ -151,7 +151,7 @@ namespace sdk.cs.netmanager
 
         /// <summary>Reserved Byte</summary>
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = 64)]
-        public byte[] reservd;
+        public byte[] reserved;
     }
 
     [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Ansi)]
@@ -165,7 +165,7 @@ namespace sdk.cs.netmanager
 
         /// <summary> Reserved Byte </summary>
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = 256)]
-        public byte[] reservd;
+        public byte[] reserved;
     }
 
     public struct STU_CFG_PLATFORM_YN_PARAM
@@ -418,7 +418,7 @@ namespace sdk.cs.netmanager
 
         /// <summary> Reserved Byte </summary>
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = 64)]
-        public byte[] reservd;
+        public byte[] reserved;
     }
 
     public struct STU_CFG_SNAP_TIMES
@@ -910,7 +910,7 @@ namespace sdk.cs.netmanager
 
         /// <summary> Reserved 16</summary>
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = 16)]
-        public byte[] reservd;
+        public byte[] reserved;
     }
 
     public struct STU_CFG_USER_ONLINE_ITEMS
@@ -936,7 +936,7 @@ namespace sdk.cs.netmanager
 
         /// <summary> Reserved bytes </summary>
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = 3)]
-        public byte[] reservd;
+        public byte[] reserved;
 
         /// <summary>User info</summary>
         public STU_CFG_USER_INFO stuUserInfo;

@@ -68,7 +68,7 @@ namespace sdk.cs.netmanager
         /// 保留字段
         /// </summary>
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = 32)]
-        public byte[] reservd;
+        public byte[] reserved;
     }
 
     public struct STU_CFG_DST

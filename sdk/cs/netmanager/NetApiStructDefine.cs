@@ -746,7 +746,7 @@ namespace sdk.cs.netmanager
         [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst = 32)]
         public string cNewPassword;		                   	// 用户新密码 
         [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst = 64)]
-        public byte[] reservd;          		                // 预留字节
+        public byte[] reserved;          		                // 预留字节
     };
 
 

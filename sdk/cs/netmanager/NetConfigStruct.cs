@@ -49,7 +49,7 @@ namespace sdk.cs.netmanager
         ///  保留字段
         /// </summary>
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = 64)]
-        public byte[] reservd;
+        public byte[] reserved;
     }
 
     public struct STU_CFG_ALGORITHM_VERSION_GET

@@ -10,7 +10,7 @@ namespace sdk.cs.netmanager
         public int nEnableCount;
 
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = 32)]
-        public int[] nEnableIndexArr; // 启用的自动扫描序号。如 nEanbleIndexArr[0] = 1 表示第 1 条自动扫描设置为启用。
+        public int[] nEnableIndexArr; // 启用的自动扫描序号。如 nEnableIndexArr[0] = 1 表示第 1 条自动扫描设置为启用。
 
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = 64)]
         public byte[] reserved;
