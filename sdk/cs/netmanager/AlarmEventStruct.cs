@@ -274,7 +274,7 @@ namespace sdk.cs.netmanager
     /// <summary>[0x00000099]报警事件信息(DH_ALARM_HUNG_UP对应的结构体)</summary>
     public struct STU_ALARM_EVENT_HUNG_UP
     {
-        private int nChannel;
+        public int nChannel;
         [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 64)]
         public string szEvent;               /// 类型HungUpAlarm表示挂机报警，
         [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 64)]

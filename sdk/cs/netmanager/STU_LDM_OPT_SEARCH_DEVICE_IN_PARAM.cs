@@ -6,7 +6,7 @@ namespace sdk.cs.netmanager
     public struct STU_LDM_OPT_SEARCH_DEVICE_IN_PARAM
     {
         public fLdmSearchDeviceCallBack cb;
-        private IntPtr pUser;
+        public IntPtr pUser;
 
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = 64)]
         public byte[] reserved;
