@@ -11,7 +11,7 @@ namespace valneRen
         private static int Main(string[] args)
         {
             string[] commands = { "show", "register", "remove", "getimage", "update", "overwrite" };
-            int port = 0;
+            int port;
             if (args.Length != 5 || Array.IndexOf(commands, args[0]) < 0 || !int.TryParse(args[2], out port))
             {
                 Console.Error.WriteLine("usage: valneRen.exe <show|register|remove|getimage|update|overwrite> <ip> <port> <user> <password>");
