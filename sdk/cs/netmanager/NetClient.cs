@@ -126,7 +126,7 @@ namespace sdk.cs.netmanager
 
         // 应用层将语音数据回调给设备，发送数据到前端本机
         [DllImport(dll_name, EntryPoint = "Net_SetTalkBackCallBack")]
-        public static extern bool Net_SetTalkBackCallBack(uint talkHandle, fTalkBackDataCallBack cvRealData, IntPtr user);
+        public static extern bool Net_SetTalkBackCallBack(uint talkHandle, fTalkBackDataCallBack cbRealData, IntPtr user);
 
         // 设置音量大小
         [DllImport(dll_name, EntryPoint = "Net_SetTalkBackVolume")]
@@ -341,7 +341,7 @@ namespace sdk.cs.netmanager
 
         // 设置设备配置
         [DllImport(dll_name, EntryPoint = "Net_SetDeviceCfg")]
-        public static extern bool Net_SetDeviceCfg(uint loginID, uint command, int channel, IntPtr outBuffer, uint outBufferSize, int waitTime = 6000);
+        public static extern bool Net_SetDeviceCfg(uint loginID, uint command, int channel, IntPtr inBuffer, uint inBufferSize, int waitTime = 6000);
 
         // 获取设备信息, 兼容的设备信息获取接口
         [DllImport(dll_name, EntryPoint = "Net_GetSysInfo")]
@@ -691,7 +691,7 @@ namespace sdk.cs.netmanager
         //  人脸特征
         // 启动人脸建模
         [DllImport(dll_name, EntryPoint = "Net_StartFaceExtract")]
-        public static extern bool Net_StartFaceExtract(uint loginID, int faceNum = (-1));
+        public static extern bool Net_StartFaceExtract(uint loginID, int faceNum = -1);
 
         // 请求查询提取失败照片的详细信息
         [DllImport(dll_name, EntryPoint = "Net_GetFaceExtractScheduleInfo")]
@@ -906,11 +906,11 @@ namespace sdk.cs.netmanager
 
         // PTZ配置
         [DllImport(dll_name, EntryPoint = "Net_PtzConfig")]
-        public static extern bool Net_PtzConfig(uint lLoginID, int nChannel, EM_PTZ_CFG_TYPE emType, IntPtr pInparam, int nInParamSize, IntPtr pOutParam, int nOutParam, IntPtr pReserved);
+        public static extern bool Net_PtzConfig(uint lLoginID, int nChannel, EM_PTZ_CFG_TYPE emType, IntPtr pInParam, int nInParamSize, IntPtr pOutParam, int nOutParamSize, IntPtr pReserved);
 
         // 设备证书管理
         [DllImport(dll_name, EntryPoint = "Net_LdmOperate")]
-        public static extern bool Net_LdmOperate(uint lLoginID, EM_LDM_OPT_TYPE emType, IntPtr pInparam, int nInParamSize, IntPtr pOutParam, int nOutParam, IntPtr pReserved, int nWaitTime = 15000);
+        public static extern bool Net_LdmOperate(uint lLoginID, EM_LDM_OPT_TYPE emType, IntPtr pInParam, int nInParamSize, IntPtr pOutParam, int nOutParamSize, IntPtr pReserved, int nWaitTime = 15000);
 
         // 网络带宽测试
         [DllImport(dll_name, EntryPoint = "Net_StartDevBandwidthTest")]
