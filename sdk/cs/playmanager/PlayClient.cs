@@ -167,7 +167,7 @@ namespace sdk.cs.playmanager
         [DllImport(dll_name, EntryPoint = "PlayMS_StartDataRecord")]
         public static extern bool PlayMS_StartDataRecord(int port, string filename, int dataType);
         [DllImport(dll_name, EntryPoint = "PlayMS_WriteData")]
-        public static extern bool PlayMS_WriteData(int nPort, IntPtr buffer, uint size);
+        public static extern bool PlayMS_WriteData(int port, IntPtr buffer, uint size);
         [DllImport(dll_name, EntryPoint = "PlayMS_StopDataRecord")]
         public static extern bool PlayMS_StopDataRecord(int port);
         [DllImport(dll_name, EntryPoint = "PlayMS_QueryInfo")]
@@ -245,7 +245,7 @@ namespace sdk.cs.playmanager
         [DllImport(dll_name, EntryPoint = "PlayMS_OneByOneBack")]
         public static extern bool PlayMS_OneByOneBack(int port);
         [DllImport(dll_name, EntryPoint = "PlayMS_RefreshPlay")]
-        public static extern bool PlayMS_RefreshPlay(int nPort);
+        public static extern bool PlayMS_RefreshPlay(int port);
         [DllImport(dll_name, EntryPoint = "PlayMS_AdjustFluency")]
         public static extern bool PlayMS_AdjustFluency(int port, int level);//设置网络流畅度级别，取值:0-6，值越大流畅度越好
         [DllImport(dll_name, EntryPoint = "PlayMS_SetDisplayRegion")]
