@@ -631,7 +631,7 @@ namespace sdk.cs.netmanager
     public struct STU_DOOR_CFG_GROUP_PASS_TIMES_GET_IN_PARAM
     {
         public bool bCondition;											// 获取条件指定生效标志
-                                                                        // 使用 szGroupName、nPassTimeIndex 生效指定条件值前必须要将 bCondition 设为 TRUE，否则条件失效，获取门禁记录数功能将获取该组下的所有记录
+                                                                        // 使用 szGroupName、nPassTimeID 生效指定条件值前必须要将 bCondition 设为 TRUE，否则条件失效，获取门禁记录数功能将获取该组下的所有记录
         [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 128)]
         public string szGroupName;									// 组名
         public int nPassTimeID;										// 通行时间组索引
