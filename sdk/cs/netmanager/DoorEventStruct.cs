@@ -212,8 +212,8 @@ namespace sdk.cs.netmanager
         public STU_RECT_I                    stuBoundingBox;                                // 绝对坐标 
         public byte                                nClothesUpSleeve;                              // 衣服袖子；0-未知，1-长衣，2-短衣
         public byte                                nClothesUpColor;                               // 上衣颜色，参考枚举类型 CLOTHES_UP_COLOR_TYPE
-        public byte                                nPaintsLen;                                    // 裤子长短,0-未知,1-长裤,2-短裤
-        public byte                                nPaintsColor;                                  // 裤子颜色; 参考枚举类型 PAINTS_COLOR_TYPE
+        public byte                                nPantsLen;                                     // 裤子长短,0-未知,1-长裤,2-短裤
+        public byte                                nPantsColor;                                   // 裤子颜色; 参考枚举类型 PAINTS_COLOR_TYPE
         public byte                                nRideBike;                                     // 是否骑车；0-未知，1-不是，2-骑车
         public byte                                nBagCarry;                                     // 是否携包：0-未知，1-不是，2-携带
         public byte                                nHatWore;                                      // 是否戴帽子:0-未知,1-没戴帽子,2-​戴帽子
