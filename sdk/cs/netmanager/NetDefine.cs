@@ -352,7 +352,7 @@ namespace sdk.cs.netmanager
         public const UInt32 NET_ERR_LOGOUT                          = 0xEC00002B;      // 已登出
         public const UInt32 NET_ERR_GET_REQUEST_DATA                = 0xEC00002C;      // 解析数据错误
         public const UInt32 NET_ERR_MAC_VALIDATE                    = 0xEC00002D;      // 校验MAC地址错误
-        public const UInt32 NNET_ERR_GET_SERVER_INSTANCE            = 0xEC00002E;      // 服务组件获取失败
+        public const UInt32 NET_ERR_GET_SERVER_INSTANCE             = 0xEC00002E;      // 服务组件获取失败
         public const UInt32 NET_ERR_JSON_REQUEST                    = 0xEC00002F;      // 请求消息格式错误
         public const UInt32 NET_ERR_JSON_RESPONSE                   = 0xEC000030;      // 回应消息格式错误     
         public const UInt32 NET_ERR_VERSION_HIGHER                  = 0xEC000031;      // 版本不匹配
@@ -412,7 +412,7 @@ namespace sdk.cs.netmanager
         public const UInt32 NET_ERR_FACE_GROUP_EDIT                 = 0xEC00007F;      // 组更新失败
         public const UInt32 NET_ERR_FACE_GROUPS_GET                 = 0xEC000080;      // 获取组信息失败
         public const UInt32 NET_ERR_PERSON_INFO_UPDATE              = 0xEC000081;      // 人员信息更新失败
-        public const UInt32 NNET_ERR_PERSON_INFO_DELETE             = 0xEC000082;      // 人员信息删除失败
+        public const UInt32 NET_ERR_PERSON_INFO_DELETE              = 0xEC000082;      // 人员信息删除失败
         public const UInt32 NET_ERR_PERSON_INFO_ADD                 = 0xEC000083;      // 人员信息添加失败
         public const UInt32 NET_ERR_FACE_IMAGE_ADD                  = 0xEC000084;      // 人脸图片添加失败
         public const UInt32 NET_ERR_FACE_IMAGE_DELETE               = 0xEC000085;      // 人脸图片删除失败
