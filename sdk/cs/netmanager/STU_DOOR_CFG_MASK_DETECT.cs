@@ -20,7 +20,7 @@ namespace sdk.cs.netmanager
 		/// <summary>
 		/// 戴口罩场景提示信息
 		/// </summary>
-        public STU_MASK_DETECT_CFG_DETAIL stWareMaskDetail;    
+        public STU_MASK_DETECT_CFG_DETAIL stWearMaskDetail;    
 
 		/// <summary>
 		/// 未戴口罩场景提示信息
